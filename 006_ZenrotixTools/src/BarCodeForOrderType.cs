@@ -1,0 +1,8 @@
+namespace Zenrotix.Tools
+{
+    public enum BarCodeForOrderType
+    {
+        code128,
+        code39
+    }
+}
