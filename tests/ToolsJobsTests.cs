@@ -144,6 +144,74 @@ namespace Zenrotix.Tests
         }
 
         [Fact]
+        public void GestionImageAlbum_LoadCompareUpdateRefresh()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                byte[] rouge = Image(256, 128, Color.Red, ImageFormat.Jpeg);
+                byte[] bleu = Image(64, 64, Color.Blue, ImageFormat.Png);
+                File.WriteAllBytes(Path.Combine(dir.Path, "1.jpg"), rouge);
+                File.WriteAllBytes(Path.Combine(dir.Path, "2.png"), bleu);
+                dir.File("photo 3.jpg");
+                SortedList<int, string> md5s = new SortedList<int, string>();
+                SortedList<int, ImageAlbum> images = GestionImageAlbum.LoadImages(dir.Path, true, true, md5s);
+                Assert.Equal(new[] { 1, 2 }, images.Keys);
+                Assert.Equal(new Size(128, 64), images[1].ThumbImage.Size);
+                Assert.Equal(Hash.GenererMD5(rouge), md5s[1]);
+
+                SortedList<int, string> serveur = new SortedList<int, string> { { 1, md5s[1].ToUpper() }, { 2, "autre" }, { 4, "nouveau" } };
+                Assert.Equal(new[] { 2, 4 }, GestionImageAlbum.ListeImagesAMettreAJour(images, serveur));
+
+                Assert.True(GestionImageAlbum.UpdateImage(dir.Path, images, 4, rouge));
+                Assert.True(GestionImageAlbum.UpdateImages(dir.Path, images, new SortedList<int, byte[]> { { 1, bleu } }));
+                Assert.Equal(bleu, File.ReadAllBytes(Path.Combine(dir.Path, "1.jpg")));
+                Assert.Equal(rouge, File.ReadAllBytes(Path.Combine(dir.Path, "4.jpg")));
+                Assert.Equal(Hash.GenererMD5(bleu), images[1].MD5);
+                Assert.Equal(64, images[1].Image.Width);
+
+                File.WriteAllBytes(Path.Combine(dir.Path, "1.jpg"), rouge);
+                File.SetLastWriteTime(Path.Combine(dir.Path, "1.jpg"), DateTime.Now.AddMinutes(1));
+                File.Delete(Path.Combine(dir.Path, "4.jpg"));
+                SortedList<int, ImageAlbum> apres = GestionImageAlbum.RefreshImages(images, dir.Path, false, false, null);
+                Assert.Equal(new[] { 1, 2 }, apres.Keys);
+                Assert.Same(images[2], apres[2]);
+                Assert.Equal(Hash.GenererMD5(rouge), apres[1].MD5);
+            }
+        }
+
+        [Fact]
+        public void GestionImageAlbum_ParNomEtDeco()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                byte[] rouge = Image(20, 10, Color.Red, ImageFormat.Jpeg);
+                byte[] bleu = Image(10, 20, Color.Blue, ImageFormat.Png);
+                string deco = Path.Combine(dir.Path, "deco");
+                Directory.CreateDirectory(deco);
+                File.WriteAllBytes(Path.Combine(dir.Path, "fond.jpg"), rouge);
+                File.WriteAllBytes(Path.Combine(deco, "cadre.png"), bleu);
+
+                SortedList<string, ImageAlbum> noms = GestionImageAlbum.LoadImagesNomFic(dir.Path, false, true);
+                Assert.Equal(new[] { "fond.jpg" }, noms.Keys);
+                Assert.Equal(10, noms["fond.jpg"].Image.Height);
+                SortedList<string, string> serveur = new SortedList<string, string> { { "fond.jpg", Hash.GenererMD5(rouge) }, { "neuf.jpg", "x" } };
+                Assert.Equal(new[] { "neuf.jpg" }, GestionImageAlbum.ListeImagesNomFicAMettreAJour(noms, serveur));
+                GestionImageAlbum.UpdateImageNomFic(dir.Path, noms, "neuf.jpg", bleu);
+                GestionImageAlbum.UpdateImageNomFic(dir.Path, noms, "../dehors.jpg", bleu);
+                Assert.Equal(bleu, File.ReadAllBytes(Path.Combine(dir.Path, "neuf.jpg")));
+                Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(dir.Path), "dehors.jpg")));
+
+                SortedList<string, ImageAlbum> decos = GestionImageAlbum.LoadImagesDeco(deco, true, false);
+                Assert.Equal(bleu, decos["cadre.png"].DataImage);
+                serveur = new SortedList<string, string> { { "cadre.png", "autre" } };
+                Assert.Equal(new[] { "cadre.png" }, GestionImageAlbum.ListeImagesDecoAMettreAJour(decos, serveur));
+                GestionImageAlbum.UpdateImageDeco(deco, decos, "cadre.png", rouge);
+                Assert.Equal(rouge, File.ReadAllBytes(Path.Combine(deco, "cadre.png")));
+                Assert.Equal(new[] { "cadre.png" }, GestionImageAlbum.RefreshImagesDeco(decos, deco, false, false).Keys);
+            }
+        }
+
+        [Fact]
         public void MacAddress_ListParseFormatCompare()
         {
             foreach (string mac in MacAddress.getMacAddresses())

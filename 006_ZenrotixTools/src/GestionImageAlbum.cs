@@ -188,9 +188,7 @@ namespace Zenrotix.Tools
                 string[] files = Directory.GetFiles(pathImages);
                 foreach (string file in files)
                 {
-                    // Only .jpg files pass this first test, so .png images are never refreshed
-                    // even though the inner test also accepts them.
-                    if (file.ToLower().EndsWith(".jpg"))
+                    if (file.ToLower().EndsWith(".jpg") || file.ToLower().EndsWith(".png"))
                     {
                         //Traitement des fichiers nomIdPrestation.jpg/png (sans espaces)
                         string nomFic = Path.GetFileNameWithoutExtension(file);
