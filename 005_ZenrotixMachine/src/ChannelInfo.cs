@@ -192,10 +192,10 @@ namespace Zenrotix.Machine
 					// Drops the last three characters of the width part, the text just before the
 					// 'x'.
 					Dimension[0] = Dimension[0].Remove(Dimension[0].Length-3,3);
-					// The '.' is turned into ',' before parsing. That only parses as intended
-					// under a culture whose decimal separator is ','.
-					float width	= float.Parse(Dimension[0].Replace('.',','));
-					float height = float.Parse(Dimension[1].Replace('.',','));
+					// The '.' is turned into ',' and parsed with the French decimal comma,
+					// whatever the culture of the machine.
+					float width	= float.Parse(Dimension[0].Replace('.',','), new System.Globalization.CultureInfo("fr-FR"));
+					float height = float.Parse(Dimension[1].Replace('.',','), new System.Globalization.CultureInfo("fr-FR"));
 					// Insert non-proportional to keep sheet dimension
 					this.Add(numterm, int.Parse(Term[0]), Term[3], 
 						(int)height,
