@@ -56,5 +56,41 @@ namespace Zenrotix.Tools
 		{
 			return new UTF8Encoding(false).GetBytes(xmlString);
 		}
+
+		/// <summary>
+		/// Nom simple d'un format : [type] prefixe largeurxlongueur papier. Le type n'est ecrit que
+		/// pour un format autre qu'un tirage (T : template, M : media save), la taille que si elle est connue.
+		/// </summary>
+		public static string NomFormatTirageSimple(string typeTirage, string prefixe, int largeur, int longueur, string typePapier)
+		{
+			List<string> parts = new List<string>();
+			if (!String.IsNullOrEmpty(typeTirage) && typeTirage != "P") parts.Add("[" + typeTirage + "]");
+			if (!String.IsNullOrEmpty(prefixe)) parts.Add(prefixe);
+			if (largeur > 0 && longueur > 0) parts.Add(largeur + "x" + longueur);
+			if (!String.IsNullOrEmpty(typePapier)) parts.Add(typePapier);
+			return String.Join(" ", parts.ToArray());
+		}
+
+		/// <summary>
+		/// Nom technique d'un format : type, canal et son libelle, nom simple, reduction et compression du canal,
+		/// cout en packs (mot "pack" traduit, ou le marqueur a traduire plus tard) et paliers de prix min-max.
+		/// Ex. : P 12 Labo A - 10x15 Brillant - R 95 C 80 - 0.30 (1-99) 0.25 (100-999)
+		/// </summary>
+		public static string NomFormatTirageTechnique(string typeTirage, int channel, string libelleChannel, string prefixe, int largeur, int longueur,
+			double tauxReduction, int tauxCompression, string typePapier, int unitePacks, double[] prix, int[] quantMins, int[] quantMaxs, string tradPack)
+		{
+			StringBuilder sb = new StringBuilder(typeTirage);
+			if (channel != 0) sb.Append(" " + channel);
+			if (!String.IsNullOrEmpty(libelleChannel)) sb.Append(" " + libelleChannel);
+			sb.Append(" - " + NomFormatTirageSimple(null, prefixe, largeur, longueur, typePapier));
+			if (tauxReduction != 0 || tauxCompression != 0) sb.Append(" - R " + tauxReduction + " C " + tauxCompression);
+			if (unitePacks > 0) sb.Append(" - " + unitePacks + " " + (tradPack ?? MarqueurTraduction.TRADUIRE_PACKS));
+			for (int i = 0; prix != null && i < prix.Length; i++)
+			{
+				sb.Append(i == 0 ? " - " : " ");
+				sb.Append(prix[i].ToString("F2") + " (" + quantMins[i] + "-" + quantMaxs[i] + ")");
+			}
+			return sb.ToString();
+		}
 	}
 }
