@@ -153,7 +153,7 @@ namespace Zenrotix.Tools
             Font drawFontTraduitTitre = new Font("Arial", 10);
             Font drawFontTraduitTitreBold = new Font("Arial", 10, FontStyle.Bold);
             Font drawFontTraduitNarrowTitre = new Font("Arial Narrow", 10);
-            StringFormat format = new StringFormat();
+            StringFormat format = new StringFormat(StringFormatFlags.NoClip); // les bandes (TailleY / 5) sont moins hautes qu'une ligne : sans NoClip, Mono n'y écrit rien
             format.Alignment = StringAlignment.Center;
             StringFormat formatFarRight = new StringFormat();
             formatFarRight.Alignment = StringAlignment.Far;

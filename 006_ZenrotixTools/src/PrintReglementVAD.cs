@@ -74,16 +74,16 @@ namespace Zenrotix.Tools
             _LibInformationDestructionDocument = "Ce document doit être IMPERATIVEMENT détruit car les informations permettraient à une personne mal intentionnée qui récupérerait ce document d'effectuer des opérations frauduleuses.";
             try
             {
-                _LibTitre = _Translator.GetTranslation("PrintReglementVAD.Titre");
-                _LibNumeroCommande = _Translator.GetTranslation("PrintReglementVAD.NumeroCommande");
-                _LibDateCommande = _Translator.GetTranslation("PrintReglementVAD.DateCommande");
-                _LibNomClient = _Translator.GetTranslation("PrintReglementVAD.NomClient");
-                _LibMontantCommande = _Translator.GetTranslation("PrintReglementVAD.MontantCommande");
-                _LibTypeCarte = _Translator.GetTranslation("PrintReglementVAD.TypeCarte");
-                _LibNumeroCarte = _Translator.GetTranslation("PrintReglementVAD.NumeroCarte");
-                _LibFinValiditeCarte = _Translator.GetTranslation("PrintReglementVAD.FinValiditeCarte");
-                _LibCryptogrammeCarte = _Translator.GetTranslation("PrintReglementVAD.CryptogrammeCarte");
-                _LibInformationDestructionDocument = _Translator.GetTranslation("PrintReglementVAD.InformationDestruction");
+                _LibTitre = _Translator.GetTranslation("PrintReglementVAD.Titre") ?? _LibTitre;
+                _LibNumeroCommande = _Translator.GetTranslation("PrintReglementVAD.NumeroCommande") ?? _LibNumeroCommande;
+                _LibDateCommande = _Translator.GetTranslation("PrintReglementVAD.DateCommande") ?? _LibDateCommande;
+                _LibNomClient = _Translator.GetTranslation("PrintReglementVAD.NomClient") ?? _LibNomClient;
+                _LibMontantCommande = _Translator.GetTranslation("PrintReglementVAD.MontantCommande") ?? _LibMontantCommande;
+                _LibTypeCarte = _Translator.GetTranslation("PrintReglementVAD.TypeCarte") ?? _LibTypeCarte;
+                _LibNumeroCarte = _Translator.GetTranslation("PrintReglementVAD.NumeroCarte") ?? _LibNumeroCarte;
+                _LibFinValiditeCarte = _Translator.GetTranslation("PrintReglementVAD.FinValiditeCarte") ?? _LibFinValiditeCarte;
+                _LibCryptogrammeCarte = _Translator.GetTranslation("PrintReglementVAD.CryptogrammeCarte") ?? _LibCryptogrammeCarte;
+                _LibInformationDestructionDocument = _Translator.GetTranslation("PrintReglementVAD.InformationDestruction") ?? _LibInformationDestructionDocument;
             }
             catch (Exception ex)
             {
