@@ -314,7 +314,7 @@ namespace Zenrotix.Tools
         {   // check donloaded file.
             try
             {
-                string exePath = soft.DownloadDirectory + "\\" + soft.SoftFileName + ".exe";
+                string exePath = Path.Combine(soft.DownloadDirectory, soft.SoftFileName + ".exe");
                 if (!File.Exists(exePath))
                     throw new eNetFileUpdate(soft, GetTranslation("ToolUpdate.ErreurExeManquant", "Configuration serveur incorrecte :\nLe fichier principal du logiciel n'a pas été téléchargé !\nFichier manquant: {0}", exePath));
                 if (soft.DotNetExe)
