@@ -116,6 +116,7 @@ namespace Zenrotix.Tests
                     h.Cells = new List<PrintHelper.Cell> { new PrintHelper.Cell(40), new PrintHelper.Cell(50, PrintHelper.Unit.Percent), new PrintHelper.Cell(StringAlignment.Far) };
                     h.PrintLine("Article\tQuantite\tPrix");
                     h.PrintLine("Tirage\t12\t3,60");
+                    h.PrintLine("Mug\tX\t2\t9,90");
                     h.PrintLine(token);
                     h.PrintHR();
                     h.PrintLine(new object[] { new PrintHelper.BarCode("CMD-4711"), new PrintHelper.Image(img), "Fin" });
@@ -125,6 +126,7 @@ namespace Zenrotix.Tests
                 string text = Run("pdftotext", "-layout \"" + pdf + "\" -");
                 Assert.Matches(@"Article\s+Quantite\s+Prix", text);
                 Assert.Matches(@"Tirage\s+12\s+3,60", text);
+                Assert.Matches(@"Mug X\s+2\s+9,90", text);
                 Assert.Contains("Fin", text);
                 Assert.Matches(@"image\s+40\s+20\s+rgb", Run("pdfimages", "-list \"" + pdf + "\""));
                 Assert.NotNull(Run("pdftoppm", "-r 300 -png -singlefile \"" + pdf + "\" \"" + Path.Combine(dir.Path, "page") + "\""));

@@ -612,7 +612,7 @@ namespace Zenrotix.Tools
               throw new Exception(
                 string.Format(
                   "Upload: Local and server files have different sizes (file: {0}, local: {1}, server: {2})",
-                  sFileServer, iSize, iFileUpload
+                  sFileServer, iFileUpload, iSize
                 )
               );
             }

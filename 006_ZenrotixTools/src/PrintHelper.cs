@@ -137,7 +137,7 @@ namespace Zenrotix.Tools
             int pos = s.Length - 1;
             while (true)
             {
-                int iTab = (pos >= 0 && count > 0) ? s.LastIndexOf('\t', pos) : -1;
+                int iTab = (pos >= 0 && count > 1) ? s.LastIndexOf('\t', pos) : -1;
                 if (iTab < 0)
                 {
                     list.Insert(0, s.Substring(0, pos + 1).Replace('\t', ' '));
