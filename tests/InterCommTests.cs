@@ -24,6 +24,17 @@ namespace Zenrotix.Tests
                 Assert.Equal("b.jpg", pfi.FileName);
                 Assert.Equal("900150983cd24fb0d6963f7d28e17f72", pfi.FileMD5);
                 Assert.Equal(pfi, new PhotoFileInfo(file, dir.Path));
+
+                string img = Constantes._LOCAL_DIRECTORY_IMG, path;
+                Constantes._LOCAL_DIRECTORY_IMG = Path.Combine(dir.Path, "a");
+                try
+                {
+                    Assert.True(Constantes.ExeImageExists("b", out path));
+                    Assert.Equal(file, path);
+                    Assert.False(Constantes.ExeImageExists("c", out path));
+                    Assert.False(Constantes.ExeImageExists("", out path));
+                }
+                finally { Constantes._LOCAL_DIRECTORY_IMG = img; }
             }
         }
     }
