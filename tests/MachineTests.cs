@@ -152,6 +152,7 @@ namespace Zenrotix.Tests
                 t.Columns.Add("Height", typeof(int));
                 t.Columns.Add("Reduction", typeof(float));
                 t.Columns.Add("Compression", typeof(float));
+                chans.Find(12, 2).Active = false;
                 chans.Write(ds, 0);
                 StringWriter xml = new StringWriter();
                 ds.WriteXml(xml, XmlWriteMode.WriteSchema);
@@ -163,6 +164,7 @@ namespace Zenrotix.Tests
                 Assert.Equal("10x15 brillant", relu[0].Description);
                 Assert.Equal(new[] { 12, 152, 102 }, new[] { relu[0].Channel, relu[0].Width, relu[0].Height });
                 Assert.Equal(80.0F, relu[1].Reduction);
+                Assert.Equal(new[] { false, true }, new[] { relu[0].Active, relu[1].Active });
             }
         }
 

@@ -175,6 +175,7 @@ namespace Zenrotix.Machine
 			string     stream="";
 			while ((line = ms.ReadLine()) != null)
 				stream += line+'\n'; 
+			ms.Close();
 			// Split in Field
 			string[] Fields = stream.Split('\n');
 			// Create channel (exclude useless lines (2 first ones and 1 last)
@@ -203,7 +204,6 @@ namespace Zenrotix.Machine
 						80.0F, 80.0F);
 				}
 			}
-			ms.Close();
 		}
 		#endregion
 
@@ -212,8 +212,8 @@ namespace Zenrotix.Machine
 		{
 			ChannelInfoCollection chanC = new ChannelInfoCollection();
 			ChannelInfo CI;
-			// The named table must have Number, Channel, Description, Width, Height, Reduction and
-			// Compression columns. Their stored types must be exactly int, string and float, or
+			// The named table must have Number, Active, Channel, Description, Width, Height, Reduction
+			// and Compression columns. Their stored types must be exactly int, bool, string and float, or
 			// the unboxing casts throw.
 			foreach(DataRow DR in DS.Tables[name].Rows)
 			{
@@ -225,6 +225,7 @@ namespace Zenrotix.Machine
 					(int)DR["Height"], 
 					(float)DR["Reduction"], 
 					(float)DR["Compression"]);
+				CI.Active = (bool)DR["Active"];
 				chanC._ChannelInfo.Add(CI);
 			}
 			return chanC;

@@ -113,19 +113,21 @@ namespace Zenrotix.Machine
 		
 		public void Write(string filename)
 		{
-			StreamWriter MRKFile = new StreamWriter(filename, false, System.Text.Encoding.GetEncoding(GetACP()));
-			string contents="";
-			// Blocks are written in the same layout that Read expects: one "[HDR]" block, then one
-			// "[JOB]" marker before each job.
-			contents="[HDR]\r\n";
-			contents += _Head.GetText;
-			foreach(JobMRK job in _Jobs)
+			using (StreamWriter MRKFile = new StreamWriter(filename, false, System.Text.Encoding.GetEncoding(GetACP())))
 			{
-				contents += "[JOB]\r\n";
-				contents += job.GetText;
+				string contents="";
+				// Blocks are written in the same layout that Read expects: one "[HDR]" block, then one
+				// "[JOB]" marker before each job.
+				contents="[HDR]\r\n";
+				contents += _Head.GetText;
+				foreach(JobMRK job in _Jobs)
+				{
+					contents += "[JOB]\r\n";
+					contents += job.GetText;
+				}
+				MRKFile.Write(contents);
+				MRKFile.Close();
 			}
-			MRKFile.Write(contents);
-			MRKFile.Close();
 		}
 		#endregion
 	}

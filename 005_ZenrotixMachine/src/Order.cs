@@ -182,8 +182,8 @@ namespace Zenrotix.Machine
                         BitmapFrame frame = dec.Frames[0];
                         BitmapMetadata meta = frame.Metadata as BitmapMetadata;
                         // Convert.ToDateTime of a null DateTaken gives DateTime.MinValue, so an
-                        // image without a taken date still gets a date.
-                        date = Convert.ToDateTime(meta.DateTaken);
+                        // image without a taken date, or without metadata, still gets a date.
+                        date = Convert.ToDateTime(meta?.DateTaken);
                         dateType = "EXIF:ORIGINAL";
                     }
 
@@ -282,8 +282,8 @@ namespace Zenrotix.Machine
 		{
 			try
 			{
-				// A failed delete is ignored, so files from an earlier temp folder can remain.
-				// CreateDirectory on an existing folder does nothing.
+				// A failed delete is thrown to the caller, so no file of an earlier temp folder is
+				// shipped with this order. CreateDirectory on an existing folder does nothing.
 				if(Directory.Exists(_TmpPath))
 				{
 					Directory.Delete(_TmpPath, true);
@@ -291,6 +291,7 @@ namespace Zenrotix.Machine
 			}
 			catch
 			{
+				throw;
 			}
 			finally
 			{
