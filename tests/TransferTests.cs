@@ -113,6 +113,15 @@ namespace Zenrotix.Tests
         }
 
         [Fact]
+        public void NetFileTransfer_LocalPaths()
+        {
+            NetFileTransfer n = new NetFileTransfer(NetFileTransfer.Proto.FTP, "127.0.0.1", "", "u", "p");
+            Assert.Equal("C:\\lot\\a.jpg", n.makeLocalFilePath("/lot/a.jpg", "C:\\"));
+            Assert.Equal("\\\\srv\\photos\\a.jpg", n.makeLocalFilePath("a.jpg", "\\\\srv\\photos\\"));
+            Assert.Equal("\\\\srv\\photos\\a.jpg", n.makeLocalFilePath("\\\\srv\\photos\\a.jpg", "C:\\lot"));
+        }
+
+        [Fact]
         public void FTPClient_RetrieveFiles()
         {
             using (TempDir root = new TempDir())

@@ -277,7 +277,7 @@ namespace Zenrotix.Tools
     /// <returns></returns>
     public static bool IsAbsoluteLocalPath(string sFile)
     {
-      if (sFile.Length > 3)
+      if (sFile.Length >= 2) // "C:\" et "C:" (racine d'un lecteur) compris
       {
         if (sFile[1] == ':') // "C:\...."
           return true;
@@ -300,7 +300,9 @@ namespace Zenrotix.Tools
     public string makeLocalFilePath(string sFile, string sLocalDir)
     {
       if (!string.IsNullOrEmpty(sFile))
-        sFile = sFile.Replace('/', '\\').TrimStart('\\');
+        sFile = sFile.Replace('/', '\\');
+      if (!string.IsNullOrEmpty(sFile) && !sFile.StartsWith("\\\\")) // un chemin réseau "\\serveur\..." garde ses '\' de tête
+        sFile = sFile.TrimStart('\\');
       if (string.IsNullOrEmpty(sFile))
         throw new Exception("NetFileTransfer.makeLocalFilePath: null local file");
       if (IsAbsoluteLocalPath(sFile))
@@ -308,7 +310,7 @@ namespace Zenrotix.Tools
 
       string dir = null;
       if (!string.IsNullOrEmpty(sLocalDir))
-        dir = sLocalDir.Replace('/', '\\').Trim('\\');
+        dir = sLocalDir.Replace('/', '\\').TrimEnd('\\');
       if (string.IsNullOrEmpty(dir))
         throw new Exception("NetFileTransfer.makeLocalFilePath: null local path");
       if (!IsAbsoluteLocalPath(dir))
@@ -540,17 +542,18 @@ namespace Zenrotix.Tools
           httpWebRequest.ContentType = "multipart/form-data; boundary=" + sTicks;
           httpWebRequest.ContentLength = httpboundary.Length + httpfileheader.Length + localFile.Length + httptrailer.Length;
         }
+        // la longueur se fixe avant GetRequestStream : ensuite la requête est en cours
+        if (webRequest is FtpWebRequest)
+        {
+          FtpWebRequest ftpWebRequest = webRequest as FtpWebRequest;
+          ftpWebRequest.ContentLength = localFile.Length;
+        }
         Stream uploadStream = webRequest.GetRequestStream();
         try
         {
           int cByteRead;
           byte[] data = new byte[m_transferBlockSize];
-          if (webRequest is FtpWebRequest)
-          {
-            FtpWebRequest ftpWebRequest = webRequest as FtpWebRequest;
-            ftpWebRequest.ContentLength = localFile.Length;
-          }
-          else
+          if (webRequest is HttpWebRequest)
           {
             uploadStream.Write(httpboundary, 0, httpboundary.Length);
             uploadStream.Write(httpfileheader, 0, httpfileheader.Length);
@@ -1194,6 +1197,8 @@ namespace Zenrotix.Tools
               foreach (string ligne in lines)
               {
                 string[] cols = ligne.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (cols.Length < 9) // ligne de résumé (ex: "total 12"), pas une entrée
+                  continue;
                 string filename = cols[8];
                 if (cols.Length > 9)
                 {

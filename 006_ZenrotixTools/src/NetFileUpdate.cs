@@ -271,8 +271,7 @@ namespace Zenrotix.Tools
                     throw new Exception("Le chemin temporaire de téléchargement n'est pas renseigné.");
                 if (Directory.Exists(dtDir))
                     Directory.Delete(dtDir, true);
-                else
-                    Directory.CreateDirectory(dtDir);
+                Directory.CreateDirectory(dtDir);
                 LocalDirectory = dtDir;
                 ServerDirectory = soft.ServerDir;
                 try
@@ -424,7 +423,7 @@ namespace Zenrotix.Tools
         public static string VersionOfFile(string diskPath)
         {
             FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(diskPath);
-            return fvi.FileVersion.Trim();
+            return (fvi.FileVersion ?? "0").Trim();   // sans ressource de version : "0", comme un exe absent
         }
 
         public string VersionFindInList(List<NetFileTransfer.DirectoryEntry> listFiles)
@@ -498,7 +497,7 @@ namespace Zenrotix.Tools
                 // (ici le chemin absolu, mais updater.exe pourrait effectuer des recherches de dossier à partir de son dossier)
                 if (!Directory.Exists(downloadPath))
                     throw new Exception("Download path for updater not found ! (" + downloadPath + ")");
-                prcInfo.Arguments += "\"" + downloadPath + "\" ";
+                prcInfo.Arguments += "\"" + downloadPath.TrimEnd('\\') + "\" ";  // un '\' final échapperait le guillemet
             }
             else
                 prcInfo.Arguments += "\"\" ";
