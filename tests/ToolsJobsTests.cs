@@ -57,9 +57,10 @@ namespace Zenrotix.Tests
                 Assert.Equal("1.5", Valeur(doc, "//setting[@name='GALLERY_COEFF']/value"));
 
                 f = Path.Combine(dir.Path, "pb.xml");
-                Assert.True(PhotoAndBookConfigGenerator.CreateConfigFile(f, "http://127.0.0.1/app/Service.svc", "login", "pw", true, "1.5", false));
+                Assert.True(PhotoAndBookConfigGenerator.CreateConfigFile(f, "http://127.0.0.1/app/Service.svc", "login", "p&<w", true, "1.5", false));
                 doc = Charger(f);
                 Assert.Equal("http://127.0.0.1/app/", Valeur(doc, "//Config.ServerUrl"));
+                Assert.Equal("p&<w", Valeur(doc, "//Config.Password"));
                 Assert.Equal("Kiosk", Valeur(doc, "//Config.PBuseMode"));
                 Assert.Equal("False", Valeur(doc, "//Config.ServerOffline"));
                 Assert.NotNull(doc.SelectSingleNode("//Config.KioskOffLinePath"));
@@ -158,6 +159,13 @@ namespace Zenrotix.Tests
                 Assert.Equal(new[] { 1, 2 }, images.Keys);
                 Assert.Equal(new Size(128, 64), images[1].ThumbImage.Size);
                 Assert.Equal(Hash.GenererMD5(rouge), md5s[1]);
+                // MD5 deja en cache : les donnees demandees sont tout de meme lues
+                Assert.Equal(rouge, GestionImageAlbum.LoadImages(dir.Path, true, false, md5s)[1].DataImage);
+                // un nom qui n'est pas un id ne prend pas le MD5 d'un autre fichier dans le cache
+                File.WriteAllBytes(Path.Combine(dir.Path, "fond.png"), rouge);
+                File.WriteAllBytes(Path.Combine(dir.Path, "cadre.png"), bleu);
+                new ImageAlbum(Path.Combine(dir.Path, "fond.png"), false, false, md5s);
+                Assert.Equal(Hash.GenererMD5(bleu), new ImageAlbum(Path.Combine(dir.Path, "cadre.png"), false, false, md5s).MD5);
 
                 SortedList<int, string> serveur = new SortedList<int, string> { { 1, md5s[1].ToUpper() }, { 2, "autre" }, { 4, "nouveau" } };
                 Assert.Equal(new[] { 2, 4 }, GestionImageAlbum.ListeImagesAMettreAJour(images, serveur));
@@ -176,6 +184,11 @@ namespace Zenrotix.Tests
                 Assert.Equal(new[] { 1, 2 }, apres.Keys);
                 Assert.Same(images[2], apres[2]);
                 Assert.Equal(Hash.GenererMD5(rouge), apres[1].MD5);
+
+                // un fichier en double ("7.jpg" et "7.png") est ecarte seul, les suivants sont charges
+                foreach (string nom in new[] { "7.jpg", "7.png", "5.jpg", "6.png", "8.jpg", "9.png" })
+                    dir.File(nom);
+                Assert.Equal(new[] { 1, 2, 5, 6, 7, 8, 9 }, GestionImageAlbum.RefreshImages(apres, dir.Path, false, false, null).Keys);
             }
         }
 

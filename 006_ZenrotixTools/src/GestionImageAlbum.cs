@@ -201,44 +201,56 @@ namespace Zenrotix.Tools
                                 {
                                     if (file.ToLower().EndsWith(".jpg") || file.ToLower().EndsWith(".png"))
                                     {
-                                        bool estDejaCharge = false;
-                                        if (lstImages != null && lstImages.Count > 0)
+                                        try
                                         {
-                                            foreach (ImageAlbum img in lstImages.Values)
+                                            // A file that fails to load is logged and skipped alone; the rest of the folder
+                                            // still loads, as in LoadImages.
+                                            bool estDejaCharge = false;
+                                            if (lstImages != null && lstImages.Count > 0)
                                             {
-                                                // Paths are compared as exact strings, so the same
-                                                // file under a different case or form counts as new.
-                                                if (img.FileName == file)
+                                                foreach (ImageAlbum img in lstImages.Values)
                                                 {
-                                                    //fichier déjà charge
-                                                    //on verifie la derniere heure de modif
-                                                    FileInfo fi = new FileInfo(file);
-                                                    // A default DateTime means the image was never
-                                                    // loaded from disk; either that or a changed write
-                                                    // time forces a reload.
-                                                    if (img.DateDerniereModification == Convert.ToDateTime(null) || fi.LastWriteTime != img.DateDerniereModification)
+                                                    // Paths are compared as exact strings, so the same
+                                                    // file under a different case or form counts as new.
+                                                    if (img.FileName == file)
                                                     {
-                                                        //recharger le fichier
-                                                        img.LoadData(chargerData, chargerImages, ImagesIdMd5List);
-                                                        listImages.Add(img.Id, img);
+                                                        //fichier déjà charge
+                                                        //on verifie la derniere heure de modif
+                                                        FileInfo fi = new FileInfo(file);
+                                                        // A default DateTime means the image was never
+                                                        // loaded from disk; either that or a changed write
+                                                        // time forces a reload.
+                                                        if (img.DateDerniereModification == Convert.ToDateTime(null) || fi.LastWriteTime != img.DateDerniereModification)
+                                                        {
+                                                            //recharger le fichier
+                                                            img.LoadData(chargerData, chargerImages, ImagesIdMd5List);
+                                                            listImages.Add(img.Id, img);
+                                                        }
+                                                        else
+                                                        {
+                                                            //pas de modif on ajoute l'ancien 
+                                                            listImages.Add(img.Id, img);
+                                                        }
+                                                        estDejaCharge = true;
+                                                        // Stop at the first entry with the same path; the
+                                                        // image object is reused, not copied.
+                                                        break;
                                                     }
-                                                    else
-                                                    {
-                                                        //pas de modif on ajoute l'ancien 
-                                                        listImages.Add(img.Id, img);
-                                                    }
-                                                    estDejaCharge = true;
-                                                    // Stop at the first entry with the same path; the
-                                                    // image object is reused, not copied.
-                                                    break;
                                                 }
                                             }
+                                            if (!estDejaCharge)
+                                            {
+                                                //Le fichier n'est pas connu, on le charge
+                                                ImageAlbum img = new ImageAlbum(file, chargerData, chargerImages, ImagesIdMd5List);
+                                                listImages.Add(img.Id, img);
+                                            }
                                         }
-                                        if (!estDejaCharge)
+                                        catch (Exception exImage)
                                         {
-                                            //Le fichier n'est pas connu, on le charge
-                                            ImageAlbum img = new ImageAlbum(file, chargerData, chargerImages, ImagesIdMd5List);
-                                            listImages.Add(img.Id, img);
+                                            if (LOGGER.IsErrorEnabled)
+                                            {
+                                                LOGGER.Error("RefreshImages(1)", exImage);
+                                            }
                                         }
                                     }
                                 }

@@ -165,7 +165,8 @@ namespace Zenrotix.Tools
                 int idFic = -1;
                 // The id is taken from the file name only when it parses; otherwise the earlier id
                 // stays.
-                if (Int32.TryParse(nomFic, out idFic)) _Id = idFic;
+                bool idDansNom = Int32.TryParse(nomFic, out idFic);
+                if (idDansNom) _Id = idFic;
 
                 byte[] d = null;
 
@@ -176,7 +177,9 @@ namespace Zenrotix.Tools
                     _Date = fi.LastWriteTime;
 
                     //Même si on ne lit pas le fichier on va calculer le MD5
-                    if (ImagesIdMd5List != null)
+                    // Only a file named by its id uses the shared id/MD5 cache; any other name gets
+                    // its own MD5.
+                    if (ImagesIdMd5List != null && idDansNom)
                     {
                         // The shared id/MD5 cache is locked because several loaders can fill it; a
                         // cached id skips reading the file.
@@ -193,8 +196,6 @@ namespace Zenrotix.Tools
                                 //MD5
                                 _MD5 = Hash.GenererMD5(d);
 
-                                // Names that are not numbers all use key -1, so a second such file
-                                // makes Add throw and LoadData return false.
                                 if (ImagesIdMd5List != null) ImagesIdMd5List.Add(idFic, _MD5);
                             }
                         }
@@ -210,9 +211,9 @@ namespace Zenrotix.Tools
                     //lecture du fichier si l'image doit être créée
                     if (d == null)
                     {
-                        // The file is read only if a bitmap is wanted and the MD5 came from the
-                        // cache.
-                        if (creerImage) d = Util.Read(cheminFichier, 0, (int)fi.Length);
+                        // The MD5 came from the cache: the file is read only if a bitmap or the
+                        // data is wanted.
+                        if (creerImage || conserverData) d = Util.Read(cheminFichier, 0, (int)fi.Length);
                     }
                 }
 
@@ -305,10 +306,12 @@ namespace Zenrotix.Tools
                 // leaves the system time to release the deleted file.
                 if (File.Exists(_FileName)) File.Delete(_FileName);
                 System.Threading.Thread.Sleep(100);
-                var res = new System.IO.BinaryWriter(System.IO.File.Open(_FileName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.None));
-                res.Write(_Data);
-                res.Flush();
-                res.Close();
+                using (var res = new System.IO.BinaryWriter(System.IO.File.Open(_FileName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.None)))
+                {
+                    res.Write(_Data);
+                    res.Flush();
+                    res.Close();
+                }
 
                 // Records the write time just made, so a later refresh does not reload this file
                 // as changed.

@@ -41,6 +41,7 @@ namespace Zenrotix.Tools
                 }
                 System.IO.FileInfo fileInfo = new System.IO.FileInfo(tempFile);
                 fileInfo.Attributes = 0;
+                files = new List<string>(files);   // la liste de l'appelant reste inchangée
                 files.Add(tempFile);
                 // Création de l'archive
                 using (ZipOutputStream zipFile = new ZipOutputStream(System.IO.File.Open(packageName, FileMode.Create, FileAccess.Write, FileShare.Write)))
@@ -80,10 +81,12 @@ namespace Zenrotix.Tools
         public static string Deploy(string pathPackage, string pathToRootDir)
         {
             string pathToPackageDir = null;
+            bool bDossierCree = false;
             try
             {
                 pathToPackageDir = Path.Combine(pathToRootDir, Path.GetFileNameWithoutExtension(pathPackage));
-                if (!System.IO.Directory.Exists(pathToPackageDir))
+                bDossierCree = !System.IO.Directory.Exists(pathToPackageDir);
+                if (bDossierCree)
                     System.IO.Directory.CreateDirectory(pathToPackageDir);
 
                 // Extraction archive
@@ -121,7 +124,8 @@ namespace Zenrotix.Tools
                 if (LOGGER.IsErrorEnabled)
                     LOGGER.Error("ERRNO 6026", ex);
                 
-                if (pathToPackageDir != null && System.IO.Directory.Exists(pathToPackageDir))
+                // seul un dossier créé par cet appel est supprimé : une langue déjà installée reste
+                if (bDossierCree && System.IO.Directory.Exists(pathToPackageDir))
                     System.IO.Directory.Delete(pathToPackageDir, true);
                 
                 return null;

@@ -3,6 +3,7 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Printing;
+using System.Security;
 using log4net;
 
 
@@ -30,9 +31,9 @@ namespace Zenrotix.Tools
         }
 
         /// <summary>
-        /// Overwrites the destination file, written as UTF-8. Only the password goes through
-        /// StringToXML; url, login, resource path and galleryCoeff are written as given, so
-        /// characters such as &lt; or &amp; in them end up in the XML unchanged.
+        /// Overwrites the destination file, written as UTF-8. The password goes through
+        /// StringToXML; url, login and resource path are escaped as XML text; galleryCoeff is
+        /// written as given.
         /// </summary>
         public static bool CreateConfigFileOld(string pathConfigFileDestination, string webServiceUrl, string login, string password, bool borne, string ressourcesPath, string galleryCoeff)
         {
@@ -67,13 +68,13 @@ namespace Zenrotix.Tools
                     configPB.WriteLine("        <client>");
                     // The endpoint name and bindingConfiguration must both match the binding name
                     // declared above, or the client cannot resolve its binding.
-                    configPB.WriteLine("            <endpoint address=\"" + webServiceUrl + "\" binding=\"basicHttpBinding\" bindingConfiguration=\"ZenrotixEndPoints\" contract=\"Service.IHPTLabService\" name=\"ZenrotixEndPoints\"/>");
+                    configPB.WriteLine("            <endpoint address=\"" + SecurityElement.Escape(webServiceUrl) + "\" binding=\"basicHttpBinding\" bindingConfiguration=\"ZenrotixEndPoints\" contract=\"Service.IHPTLabService\" name=\"ZenrotixEndPoints\"/>");
                     configPB.WriteLine("        </client>");
                     configPB.WriteLine("    </system.serviceModel>");
                     configPB.WriteLine("    <applicationSettings>");
                     configPB.WriteLine("        <PhotoAndBook.Properties.Settings>");
                     configPB.WriteLine("            <setting name=\"LOGIN\" serializeAs=\"String\">");
-                    configPB.WriteLine("                <value>" + login + "</value>");
+                    configPB.WriteLine("                <value>" + SecurityElement.Escape(login) + "</value>");
                     configPB.WriteLine("            </setting>");
                     configPB.WriteLine("            <setting name=\"PASSWORD\" serializeAs=\"String\">");
                     // Every character of the password is written as a hexadecimal character
@@ -88,7 +89,7 @@ namespace Zenrotix.Tools
                     configPB.WriteLine("                <value>" + (borne == true ? "True" : "False") + "</value>");
                     configPB.WriteLine("            </setting>");
                     configPB.WriteLine("            <setting name=\"RESOURCE_PATH\" serializeAs=\"String\">");
-                    configPB.WriteLine("                <value>" + ressourcesPath + "</value>");
+                    configPB.WriteLine("                <value>" + SecurityElement.Escape(ressourcesPath) + "</value>");
                     configPB.WriteLine("            </setting>");
                     configPB.WriteLine("            <setting name=\"IMAGE_RAW_EXTENSION_LIST\" serializeAs=\"String\">");
                     configPB.WriteLine("                <value>nef dng arw mrw cr2 crw srf dcr kdc x3f pef raf orf</value>");
@@ -229,8 +230,8 @@ namespace Zenrotix.Tools
         }
 
         /// <summary>
-        /// Writes the XmlSerializerV1_0 layout. Values go in as text without escaping, including
-        /// the password, unlike in the older format.
+        /// Writes the XmlSerializerV1_0 layout. The password goes through StringToXML, as in the
+        /// older format; url and login are escaped as XML text.
         /// </summary>
         public static bool CreateConfigFile(string pathConfigFileDestination, string webServiceUrl, string login, string password, bool borne, string galleryCoeff,bool Offline )
         {
@@ -253,9 +254,9 @@ namespace Zenrotix.Tools
                     configPB.WriteLine("<?xml version=\"1.0\"?>");
                     configPB.WriteLine("<XmlSerializerV1_0>");
                     configPB.WriteLine("<Config>");
-                    configPB.WriteLine("<Config.ServerUrl type=\"UString\">" + webServiceUrl + "</Config.ServerUrl>");
-                    configPB.WriteLine("<Config.Login type=\"UString\">" + login + "</Config.Login>");
-                    configPB.WriteLine("<Config.Password type=\"UString\">" + password + "</Config.Password>");
+                    configPB.WriteLine("<Config.ServerUrl type=\"UString\">" + SecurityElement.Escape(webServiceUrl) + "</Config.ServerUrl>");
+                    configPB.WriteLine("<Config.Login type=\"UString\">" + SecurityElement.Escape(login) + "</Config.Login>");
+                    configPB.WriteLine("<Config.Password type=\"UString\">" + StringToXML(password) + "</Config.Password>");
                     configPB.WriteLine("<Config.PBuseMode type=\"Enumeration\">" + (borne == true ? "Kiosk" : "Std") + "</Config.PBuseMode>");
                     // An empty galleryCoeff writes an empty element for this Double-typed field.
                     configPB.WriteLine("<Config.GalleryProCoeff type=\"Double\">" + galleryCoeff + "</Config.GalleryProCoeff>");
