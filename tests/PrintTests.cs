@@ -120,6 +120,8 @@ namespace Zenrotix.Tests
                     h.PrintLine(token);
                     h.PrintHR();
                     h.PrintLine(new object[] { new PrintHelper.BarCode("CMD-4711"), new PrintHelper.Image(img), "Fin" });
+                    h.Cells = null;
+                    h.PrintLine(new object[] { "Commande", "12", "photos" });
                 };
                 doc.Print();
                 string pdf = WaitPdf(debut, token);
@@ -128,6 +130,7 @@ namespace Zenrotix.Tests
                 Assert.Matches(@"Tirage\s+12\s+3,60", text);
                 Assert.Matches(@"Mug X\s+2\s+9,90", text);
                 Assert.Contains("Fin", text);
+                Assert.Matches(@"Commande\s+12\s+photos", text);
                 Assert.Matches(@"image\s+40\s+20\s+rgb", Run("pdfimages", "-list \"" + pdf + "\""));
                 Assert.NotNull(Run("pdftoppm", "-r 300 -png -singlefile \"" + pdf + "\" \"" + Path.Combine(dir.Path, "page") + "\""));
                 ZXing.BarcodeReader reader = new ZXing.BarcodeReader();

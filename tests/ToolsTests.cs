@@ -35,6 +35,7 @@ namespace Zenrotix.Tests
                 Assert.Equal("Été", d.Nom);
                 Assert.Equal(42, d.Nombre);
                 Assert.Null(XMLSerializer.Deserialize(Path.Combine(dir.Path, "absent.xml"), typeof(Donnees)));
+                Assert.ThrowsAny<System.Exception>(() => XMLSerializer.Serialize(Path.Combine(dir.Path, "absent", "d.xml"), new Donnees(), typeof(Donnees)));
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Zenrotix.Tools
         /// The first character of each set is the placeholder that orderToIntBarCode writes in
         /// place of unsupported characters.
         /// </summary>
-        private const string c_validCharsC39 = ".ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789- $/+%*";
+        private const string c_validCharsC39 = ".ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789- $/+%";
         private const string c_validCharsC128 = ". !\"#$%&'()*+,-/01234567890:;<=>?@ABCDEFGHIJKLMNOPQRSTUVWXYZ[\\]";
 
         public BarCodeForOrder(string order,BarCodeForOrderType type):base(orderToIntBarCode(order,type), typeToIntBarCode(type))

@@ -290,6 +290,17 @@ namespace Zenrotix.Tools
         }
         public void PrintLine(object[] sarr)
         {
+            if (!HasCells)
+            {
+                // sans cellules, les objets se suivent sur une ligne de la largeur de la page
+                RectangleF rect = NewLineRect();
+                float endPos;
+                Font oldFont = font;
+                format.Alignment = StringAlignment.Near;
+                PrintObject(sarr, ref rect, out endPos);
+                font = oldFont;
+                return;
+            }
             {
                 int index = 0;
                 float rowHeight = fontHeight;
@@ -361,7 +372,7 @@ namespace Zenrotix.Tools
                         bfirst = false;
                     else if (endPos > 0)
                     {
-                        float x = pageRect.Left + endPos + printEv.Graphics.MeasureString(" ", font).Width;
+                        float x = rectCell.Left + endPos + printEv.Graphics.MeasureString(" ", font).Width;
                         rectCell = new RectangleF(x, rectCell.Top, pageRect.Right - x, rectCell.Height);
                     }
                     PrintObject(o, ref rectCell, out endPos);
@@ -377,7 +388,7 @@ namespace Zenrotix.Tools
                         bfirst = false;
                     else if (endPos > 0)
                     {
-                        float x = pageRect.Left + endPos + printEv.Graphics.MeasureString(" ", font).Width;
+                        float x = rectCell.Left + endPos + printEv.Graphics.MeasureString(" ", font).Width;
                         rectCell = new RectangleF(x, rectCell.Top, pageRect.Right - x, rectCell.Height);
                     }
                     PrintText(s, ref rectCell, out endPos);

@@ -141,7 +141,7 @@ namespace Zenrotix.Tools
             vDepart += (int)(1.5 * hauteurLigne);
             e.Graphics.DrawString(string.Format(_LibCryptogrammeCarte, _CryptogrammeCarte), os12, sb, gauche, vDepart);
             vDepart += (int)(3 * hauteurLigne);
-            RectangleF zoneInformation = new RectangleF(gauche, vDepart, e.MarginBounds.Width, e.MarginBounds.Height - vDepart);
+            RectangleF zoneInformation = new RectangleF(gauche, vDepart, e.MarginBounds.Width, e.MarginBounds.Bottom - vDepart);
             e.Graphics.DrawString(_LibInformationDestructionDocument, osbu14, sb, zoneInformation, c);
 
             if (!_StopPage) e.HasMorePages = false;

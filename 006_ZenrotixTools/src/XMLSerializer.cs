@@ -13,7 +13,7 @@ namespace Zenrotix.Tools
 						
 		/// <summary>
 		/// Builds the whole document in memory, then writes it as UTF-8 text, replacing the file.
-		/// Failures are only logged, so a caller cannot tell whether the file was written.
+		/// Failures are logged, then thrown again to the caller.
 		/// </summary>
 		public static void Serialize(string filename, Object oObj, Type type)
 		{
@@ -32,9 +32,11 @@ namespace Zenrotix.Tools
 				oStream = (MemoryStream)tw.BaseStream;
 				strFile = Util.UTF8ByteArrayToString(oStream.ToArray());				
 				
-				StreamWriter outfile = new StreamWriter(filename, false, System.Text.Encoding.UTF8);
-				outfile.WriteLine(strFile);
-				outfile.Close();				
+				using (StreamWriter outfile = new StreamWriter(filename, false, System.Text.Encoding.UTF8))
+				{
+					outfile.WriteLine(strFile);
+					outfile.Close();
+				}
 			}
 			catch(Exception se)
 			{
@@ -42,6 +44,7 @@ namespace Zenrotix.Tools
 			   {
 			      LOGGER.Error("ERRNO 6035", se);
 			   }
+			   throw;
 			}
 		}
 

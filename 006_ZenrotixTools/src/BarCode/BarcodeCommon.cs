@@ -28,7 +28,7 @@ namespace Zenrotix.Tools.BarCode
                 int intOut;
                 // Digit strings too long for int fail TryParse and fall back to the per-character
                 // check, so they still count as numeric. An empty string also returns true.
-                if (!int.TryParse(input, out intOut))
+                if (!int.TryParse(input, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out intOut))
                 {
                     foreach (char c in input)
                     {

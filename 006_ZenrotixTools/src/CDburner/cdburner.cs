@@ -477,7 +477,8 @@ namespace Zenrotix.Tools.CDburner
                 m_fileName = fileName;
 
                 FileInfo fi = new FileInfo(filePath);
-                m_fileSize = fi.Length;
+                // Size taken on the disc: whole 2048-byte sectors, as IMAPI lays the files out.
+                m_fileSize = (fi.Length + 2047) / 2048 * 2048;
             }
 
             ~MediaFile()
@@ -688,6 +689,9 @@ namespace Zenrotix.Tools.CDburner
                 m_discMaster = null;
             }
             m_activeDrive = null;
+            if (m_lstDrive != null)
+                foreach (Drive drive in m_lstDrive)
+                    drive.Dispose();
             m_lstDrive = null;
         }
 
@@ -1148,6 +1152,12 @@ namespace Zenrotix.Tools.CDburner
             {
                 media.BurnCancelAll();
             }
+            // Nothing counts as burnt any more, so the multi-disc progress starts again from disc one.
+            m_lastBurnVersion = null;
+            m_totalBurnSize = 0;
+            m_lastBurnBusySize = 0;
+            m_mediaCountInBurn = 0;
+            m_mediaCountRequired = null;
         }
         
         ////////////////////////////////////////////////////////////////
@@ -1386,6 +1396,7 @@ namespace Zenrotix.Tools.CDburner
                 {
                     Marshal.ReleaseComObject(discFormatData);  
                 }
+                activeDrive.Dispose();
             }
             return BurnRet.Ok;
         }
