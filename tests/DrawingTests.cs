@@ -65,7 +65,27 @@ namespace Zenrotix.Tests
                 Page(1).GenererPageOrder(1, "1", 0, jpg, 5, 7);
                 using (Bitmap bmp = new Bitmap(jpg))
                     Assert.Equal(new Size(1500, 1071), bmp.Size);
+                // Commande 4 : un format à trois prix ; commande 5 : le même format à un seul prix
+                Page(4).GenererPageOrder(4, "1", 0, Path.Combine(dir.Path, "4.jpg"), 6, 4);
+                Page(5).GenererPageOrder(5, "1", 0, Path.Combine(dir.Path, "5.jpg"), 6, 4);
+                Assert.Equal(TextRows(Path.Combine(dir.Path, "5.jpg")) + 2, TextRows(Path.Combine(dir.Path, "4.jpg")));
             }
+        }
+
+        /// <summary> Bandes de lignes contenant des pixels sombres dans la colonne de gauche (x de 80 à 299) </summary>
+        static int TextRows(string jpg)
+        {
+            int n = 0;
+            bool prev = false;
+            using (Bitmap bmp = new Bitmap(jpg))
+                for (int y = 0; y < bmp.Height; y++)
+                {
+                    bool dark = false;
+                    for (int x = 80; x < 300 && !dark; x++) { Color c = bmp.GetPixel(x, y); dark = c.R + c.G + c.B < 300; }
+                    if (dark && !prev) n++;
+                    prev = dark;
+                }
+            return n;
         }
 
         [Fact]

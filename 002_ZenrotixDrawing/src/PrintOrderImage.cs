@@ -435,18 +435,20 @@ namespace Zenrotix.Drawing
             {
                 // Splits the lines of one print size by unit price. The first pass sums every line
                 // at the first price seen and records the index (fixI) of the first line with a
-                // different price. A second pass starts at fixI and sums the lines at that second
-                // price. Because isFix is cleared after the second pass, a print size yields at
-                // most two rows.
+                // different price. Each further pass starts at fixI, sums the lines at that line's
+                // price and records the next line whose price has no row yet (nextFixI), so each
+                // price gets its own row.
                 bool isFix = false;
                 bool isFirstTime = true;
                 double copyP = -1;
                 int fixI = -1;
+                List<double> prixFaits = new List<double>();
 
                 do
                 {
                     int li = 0;
                     int lqte = 0;
+                    int nextFixI = -1;
                     prix = 0;
                     nbPack = 0;
                     foreach (LigneDeCommande l in _ListeLignesCmd)
@@ -490,6 +492,8 @@ namespace Zenrotix.Drawing
                                                 copyP = prix;
                                                 lqte += l.Quantite;
                                             }
+                                            else if (nextFixI < 0 && !prixFaits.Contains(prix))
+                                                nextFixI = li;
                                         }
                                     }
 
@@ -528,13 +532,12 @@ namespace Zenrotix.Drawing
                     }
 
                     posY += (int)fHeight.GetHeight(gr);
+                    prixFaits.Add(copyP);
 
                     if (!isFirstTime)
                     {
-                        if (isFix)
-                        {
-                            isFix = false;
-                        }
+                        isFix = nextFixI >= 0;
+                        fixI = nextFixI;
                     }
                     if (isFirstTime)
                     {
