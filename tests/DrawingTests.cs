@@ -99,6 +99,8 @@ namespace Zenrotix.Tests
                     Assert.Equal(new Size(1795, 1204), bmp.Size);
                 Assert.Equal(2, Page(2).GenererPageOrderPost(2, "1", 0, Path.Combine(dir.Path, "2.jpg"), 152, 102, 300));
                 Assert.Equal(1, Page(3).GenererPageOrderPost(3, "1", 0, Path.Combine(dir.Path, "3.jpg"), 152, 102, 300));
+                // Commande 4 : ni magasin de commande ni adresse de magasin du photographe
+                Assert.Equal(0, Page(4).GenererPageOrderPost(4, "1", 0, Path.Combine(dir.Path, "4.jpg"), 152, 102, 300));
                 Assert.False(File.Exists(Path.Combine(dir.Path, "2.jpg")) || File.Exists(Path.Combine(dir.Path, "3.jpg")));
             }
         }

@@ -667,7 +667,8 @@ namespace Zenrotix.Drawing
         }
 
         /// <summary>
-        /// Set only by Init. The label's sender block reads it without a null check.
+        /// Set only by Init. It stays null when there is neither an ordering shop nor a store
+        /// address, and the label then draws only the sender header.
         /// </summary>
         Adresse adressePhotographe;
         /// <summary>
@@ -845,51 +846,54 @@ namespace Zenrotix.Drawing
                 posY += (int)fHeight.GetHeight(gr);
 
                 // The sender is the lab address built in Init, not the delivery address.
-                gr.DrawString(
-                    "　　" + adressePhotographe.Libelle,
-                    fHeight, crBrush, DestinationLeftMargin, posY);
-                posY += (int)fHeight.GetHeight(gr);
+                if (adressePhotographe != null)
+                {
+                    gr.DrawString(
+                        "　　" + adressePhotographe.Libelle,
+                        fHeight, crBrush, DestinationLeftMargin, posY);
+                    posY += (int)fHeight.GetHeight(gr);
 
-                gr.DrawString(
-                    "　　" + _Translate.GetTranslationDflt("PrintOrderImagePost.Tel", "TEL:") + adressePhotographe.Telephone,
-                    fHeight, crBrush, DestinationLeftMargin, posY);
-                posY += (int)fHeight.GetHeight(gr);
+                    gr.DrawString(
+                        "　　" + _Translate.GetTranslationDflt("PrintOrderImagePost.Tel", "TEL:") + adressePhotographe.Telephone,
+                        fHeight, crBrush, DestinationLeftMargin, posY);
+                    posY += (int)fHeight.GetHeight(gr);
 
-                if (adressePhotographe.CodePostal != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.CodePostal,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.Ville != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.Ville,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.Rue != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.Rue,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.ComplementAdresse1 != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.ComplementAdresse1,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.ComplementAdresse2 != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.ComplementAdresse2,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.BoitePostale != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.BoitePostale,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
+                    if (adressePhotographe.CodePostal != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.CodePostal,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.Ville != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.Ville,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.Rue != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.Rue,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.ComplementAdresse1 != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.ComplementAdresse1,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.ComplementAdresse2 != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.ComplementAdresse2,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.BoitePostale != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.BoitePostale,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
                 }
 
                 gr.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
