@@ -328,11 +328,12 @@ namespace Zenrotix.Drawing
             // Extra canvas space stays blank at the right or bottom.
             Rectangle rCadre = new Rectangle(0, 0, (int)WIDTH, (int)HEIGHT);
 
+            if (_ImgPage != null) _ImgPage.Dispose();
             _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
 
-            System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
+            using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
-            System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
+            using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
             gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
 
@@ -340,14 +341,14 @@ namespace Zenrotix.Drawing
             int rMargin = rCadre.Left + 80;
             int first = posY;
 
-            SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
-            SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
+            using SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
+            using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
-            System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
+            using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
             System.Drawing.Font fHeightbig = fHeight;
 
-            System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
-            System.Drawing.StringFormat f = new System.Drawing.StringFormat();
+            using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
+            using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
             f.Alignment = System.Drawing.StringAlignment.Far;
 
             gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeightbig, crBrush, 850f, (float)first);
@@ -724,11 +725,12 @@ namespace Zenrotix.Drawing
 
                 Rectangle rCadre = new Rectangle(0, 0, (int)wBytes, (int)hBytes);
 
+                if (_ImgPage != null) _ImgPage.Dispose();
                 _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
 
-                System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
+                using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
-                System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
+                using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
                 gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
 
@@ -747,35 +749,35 @@ namespace Zenrotix.Drawing
                 int borderSize = (int)(1 * ResolutionDpi / 25.4);
 
                 // 内枠
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Black),
+                gr.FillRectangle(System.Drawing.Brushes.Black,
                              innerBoderMarginLeft, innerBoderMarginTop, // x, y
                              innerBoderSizeWidth, innerBoderSizeHeight // W,H
                             );
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White),
+                gr.FillRectangle(System.Drawing.Brushes.White,
                              innerBoderMarginLeft + borderSize, innerBoderMarginTop + borderSize, // x, y
                              innerBoderSizeWidth - borderSize * 2, innerBoderSizeHeight - borderSize * 2 // W,H
                             );
 
                 // 外枠
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Black),
+                gr.FillRectangle(System.Drawing.Brushes.Black,
                              outerBoderMarginLeft, outerBoderMarginTop, // x, y
                              outerBoderSizeWidth, outerBoderSizeHeight // W,H
                             );
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White),
+                gr.FillRectangle(System.Drawing.Brushes.White,
                              outerBoderMarginLeft + borderSize, outerBoderMarginTop + borderSize, // x, y
                              outerBoderSizeWidth - borderSize * 2, outerBoderSizeHeight - borderSize * 2 // W,H
                             );
 
                 int posY = rCadre.Top + 80;
 
-                SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
-                SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
+                using SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
+                using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
-                System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
+                using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
                 System.Drawing.Font fHeightbig = fHeight;
 
-                System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
-                System.Drawing.StringFormat f = new System.Drawing.StringFormat();
+                using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
+                using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
                 f.Alignment = System.Drawing.StringAlignment.Far;
 
                 // The text column is 85 mm (1003 pixels) wide and centred, and it starts 10 mm
