@@ -646,7 +646,7 @@ namespace Zenrotix.Drawing
             }
 
             // Setting the quality modes here affects nothing already drawn. Save errors are
-            // swallowed, so a failed write leaves no file and raises no error.
+            // passed on to the caller, so a failed write is not taken for a written page.
             try
             {
                 gr.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -664,6 +664,7 @@ namespace Zenrotix.Drawing
             }
             catch
             {
+                throw;
             }
         }
 
