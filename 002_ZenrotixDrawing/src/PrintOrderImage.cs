@@ -328,11 +328,12 @@ namespace Zenrotix.Drawing
             // Extra canvas space stays blank at the right or bottom.
             Rectangle rCadre = new Rectangle(0, 0, (int)WIDTH, (int)HEIGHT);
 
+            if (_ImgPage != null) _ImgPage.Dispose();
             _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
 
-            System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
+            using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
-            System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
+            using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
             gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
 
@@ -340,14 +341,14 @@ namespace Zenrotix.Drawing
             int rMargin = rCadre.Left + 80;
             int first = posY;
 
-            SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
-            SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
+            using SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
+            using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
-            System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
+            using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
             System.Drawing.Font fHeightbig = fHeight;
 
-            System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
-            System.Drawing.StringFormat f = new System.Drawing.StringFormat();
+            using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
+            using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
             f.Alignment = System.Drawing.StringAlignment.Far;
 
             gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeightbig, crBrush, 850f, (float)first);
@@ -435,18 +436,20 @@ namespace Zenrotix.Drawing
             {
                 // Splits the lines of one print size by unit price. The first pass sums every line
                 // at the first price seen and records the index (fixI) of the first line with a
-                // different price. A second pass starts at fixI and sums the lines at that second
-                // price. Because isFix is cleared after the second pass, a print size yields at
-                // most two rows.
+                // different price. Each further pass starts at fixI, sums the lines at that line's
+                // price and records the next line whose price has no row yet (nextFixI), so each
+                // price gets its own row.
                 bool isFix = false;
                 bool isFirstTime = true;
                 double copyP = -1;
                 int fixI = -1;
+                List<double> prixFaits = new List<double>();
 
                 do
                 {
                     int li = 0;
                     int lqte = 0;
+                    int nextFixI = -1;
                     prix = 0;
                     nbPack = 0;
                     foreach (LigneDeCommande l in _ListeLignesCmd)
@@ -490,6 +493,8 @@ namespace Zenrotix.Drawing
                                                 copyP = prix;
                                                 lqte += l.Quantite;
                                             }
+                                            else if (nextFixI < 0 && !prixFaits.Contains(prix))
+                                                nextFixI = li;
                                         }
                                     }
 
@@ -528,13 +533,12 @@ namespace Zenrotix.Drawing
                     }
 
                     posY += (int)fHeight.GetHeight(gr);
+                    prixFaits.Add(copyP);
 
                     if (!isFirstTime)
                     {
-                        if (isFix)
-                        {
-                            isFix = false;
-                        }
+                        isFix = nextFixI >= 0;
+                        fixI = nextFixI;
                     }
                     if (isFirstTime)
                     {
@@ -642,7 +646,7 @@ namespace Zenrotix.Drawing
             }
 
             // Setting the quality modes here affects nothing already drawn. Save errors are
-            // swallowed, so a failed write leaves no file and raises no error.
+            // passed on to the caller, so a failed write is not taken for a written page.
             try
             {
                 gr.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -660,11 +664,13 @@ namespace Zenrotix.Drawing
             }
             catch
             {
+                throw;
             }
         }
 
         /// <summary>
-        /// Set only by Init. The label's sender block reads it without a null check.
+        /// Set only by Init. It stays null when there is neither an ordering shop nor a store
+        /// address, and the label then draws only the sender header.
         /// </summary>
         Adresse adressePhotographe;
         /// <summary>
@@ -720,11 +726,12 @@ namespace Zenrotix.Drawing
 
                 Rectangle rCadre = new Rectangle(0, 0, (int)wBytes, (int)hBytes);
 
+                if (_ImgPage != null) _ImgPage.Dispose();
                 _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
 
-                System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
+                using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
-                System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
+                using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
                 gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
 
@@ -743,35 +750,35 @@ namespace Zenrotix.Drawing
                 int borderSize = (int)(1 * ResolutionDpi / 25.4);
 
                 // 内枠
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Black),
+                gr.FillRectangle(System.Drawing.Brushes.Black,
                              innerBoderMarginLeft, innerBoderMarginTop, // x, y
                              innerBoderSizeWidth, innerBoderSizeHeight // W,H
                             );
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White),
+                gr.FillRectangle(System.Drawing.Brushes.White,
                              innerBoderMarginLeft + borderSize, innerBoderMarginTop + borderSize, // x, y
                              innerBoderSizeWidth - borderSize * 2, innerBoderSizeHeight - borderSize * 2 // W,H
                             );
 
                 // 外枠
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Black),
+                gr.FillRectangle(System.Drawing.Brushes.Black,
                              outerBoderMarginLeft, outerBoderMarginTop, // x, y
                              outerBoderSizeWidth, outerBoderSizeHeight // W,H
                             );
-                gr.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White),
+                gr.FillRectangle(System.Drawing.Brushes.White,
                              outerBoderMarginLeft + borderSize, outerBoderMarginTop + borderSize, // x, y
                              outerBoderSizeWidth - borderSize * 2, outerBoderSizeHeight - borderSize * 2 // W,H
                             );
 
                 int posY = rCadre.Top + 80;
 
-                SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
-                SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
+                using SolidBrush crBrush = new SolidBrush(System.Drawing.Color.Black);
+                using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
-                System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
+                using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
                 System.Drawing.Font fHeightbig = fHeight;
 
-                System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
-                System.Drawing.StringFormat f = new System.Drawing.StringFormat();
+                using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
+                using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
                 f.Alignment = System.Drawing.StringAlignment.Far;
 
                 // The text column is 85 mm (1003 pixels) wide and centred, and it starts 10 mm
@@ -842,51 +849,54 @@ namespace Zenrotix.Drawing
                 posY += (int)fHeight.GetHeight(gr);
 
                 // The sender is the lab address built in Init, not the delivery address.
-                gr.DrawString(
-                    "　　" + adressePhotographe.Libelle,
-                    fHeight, crBrush, DestinationLeftMargin, posY);
-                posY += (int)fHeight.GetHeight(gr);
+                if (adressePhotographe != null)
+                {
+                    gr.DrawString(
+                        "　　" + adressePhotographe.Libelle,
+                        fHeight, crBrush, DestinationLeftMargin, posY);
+                    posY += (int)fHeight.GetHeight(gr);
 
-                gr.DrawString(
-                    "　　" + _Translate.GetTranslationDflt("PrintOrderImagePost.Tel", "TEL:") + adressePhotographe.Telephone,
-                    fHeight, crBrush, DestinationLeftMargin, posY);
-                posY += (int)fHeight.GetHeight(gr);
+                    gr.DrawString(
+                        "　　" + _Translate.GetTranslationDflt("PrintOrderImagePost.Tel", "TEL:") + adressePhotographe.Telephone,
+                        fHeight, crBrush, DestinationLeftMargin, posY);
+                    posY += (int)fHeight.GetHeight(gr);
 
-                if (adressePhotographe.CodePostal != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.CodePostal,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.Ville != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.Ville,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.Rue != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.Rue,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.ComplementAdresse1 != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.ComplementAdresse1,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.ComplementAdresse2 != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.ComplementAdresse2,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
-                }
-                if (adressePhotographe.BoitePostale != "")
-                {
-                    gr.DrawString("　　" + adressePhotographe.BoitePostale,
-                        fHeight, crBrush, DestinationLeftMargin, posY);
-                    posY += (int)fHeight.GetHeight(gr);
+                    if (adressePhotographe.CodePostal != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.CodePostal,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.Ville != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.Ville,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.Rue != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.Rue,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.ComplementAdresse1 != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.ComplementAdresse1,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.ComplementAdresse2 != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.ComplementAdresse2,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
+                    if (adressePhotographe.BoitePostale != "")
+                    {
+                        gr.DrawString("　　" + adressePhotographe.BoitePostale,
+                            fHeight, crBrush, DestinationLeftMargin, posY);
+                        posY += (int)fHeight.GetHeight(gr);
+                    }
                 }
 
                 gr.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
