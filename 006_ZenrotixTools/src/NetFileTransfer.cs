@@ -300,9 +300,11 @@ namespace Zenrotix.Tools
     public string makeLocalFilePath(string sFile, string sLocalDir)
     {
       if (!string.IsNullOrEmpty(sFile))
+      {
         sFile = sFile.Replace('/', '\\');
-      if (!string.IsNullOrEmpty(sFile) && !sFile.StartsWith("\\\\")) // un chemin réseau "\\serveur\..." garde ses '\' de tête
-        sFile = sFile.TrimStart('\\');
+        if (!IsAbsoluteLocalPath(sFile)) // un chemin réseau "\\serveur\..." garde ses '\' de tête
+          sFile = sFile.TrimStart('\\');
+      }
       if (string.IsNullOrEmpty(sFile))
         throw new Exception("NetFileTransfer.makeLocalFilePath: null local file");
       if (IsAbsoluteLocalPath(sFile))

@@ -926,11 +926,7 @@ namespace Zenrotix.Tools.CDburner
                 throw new eCDburner(@"CDburner.MediaClear failed");
             }
             // All multi-disc progress is reset, so the next job starts again from disc one.
-            m_lastBurnVersion = null;
-            m_totalBurnSize = 0;
-            m_lastBurnBusySize = 0;
-            m_mediaCountInBurn = 0;
-            m_mediaCountRequired = null;
+            MediaToBurnCancelAll();
         }
 
         ////////////////////////////////////////////////////////////////
