@@ -128,7 +128,7 @@ namespace Zenrotix.Burn {
             //recupere les fichiers a graver
             List<String> lsFiles = Util.GetFiles(directory, true);
             //change le rep courant
-            string sep = System.Environment.CurrentDirectory;
+            string previousDirectory = System.Environment.CurrentDirectory;
             // Files are resolved relative to the working directory while they are added; it is
             // restored afterwards, but an exception thrown here or while adding leaves it changed.
             System.Environment.CurrentDirectory = directory;
@@ -145,8 +145,8 @@ namespace Zenrotix.Burn {
             }
             //demarre la gravure
             _BurnCD.RecordDisc(false, autoEject);
-            //remet le rep sep
-            System.Environment.CurrentDirectory = sep;
+            //remet le rep courant precedent
+            System.Environment.CurrentDirectory = previousDirectory;
         }
         /// <summary> Vide la liste des fichiers a graver </summary>
         public void ClearFilesToBurn() {
