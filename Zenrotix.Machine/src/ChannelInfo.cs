@@ -137,9 +137,9 @@ namespace Zenrotix.Machine
 		public int SizeInPixels(int DPI)
 		{
 			if(_Width < _Height)
-				return (int)(((double)DPI/25.4)*_Width*(((float)Reduction)/100.0F));
+				return (int)(((double)DPI/25.4)*_Width*(Reduction/100.0F));
 			else
-				return (int)(((double)DPI/25.4)*_Height*(((float)Reduction)/100.0F));
+				return (int)(((double)DPI/25.4)*_Height*(Reduction/100.0F));
 		}
 		#endregion
 	}
