@@ -193,22 +193,22 @@ namespace Zenrotix.Machine
                 if (date.HasValue && (dateType == "EXIF:ORIGINAL"))
                 {
                     if (FrontPrintFormat == "YMD")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("yyyy.MM.dd");
+                        dateFrontPrint = date.Value.ToString("yyyy.MM.dd");
                     else
                         if (FrontPrintFormat == "MDY")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("MM.dd.yyyy");
+                        dateFrontPrint = date.Value.ToString("MM.dd.yyyy");
                     else
                         if (FrontPrintFormat == "DMY")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("dd.MM.yyyy");
+                        dateFrontPrint = date.Value.ToString("dd.MM.yyyy");
                     else
                         if (FrontPrintFormat == "YMDH")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("yyyy.MM.dd HH:mm:ss");
+                        dateFrontPrint = date.Value.ToString("yyyy.MM.dd HH:mm:ss");
                     else
                         if (FrontPrintFormat == "MDYH")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("MM.dd.yyyy HH:mm:ss");
+                        dateFrontPrint = date.Value.ToString("MM.dd.yyyy HH:mm:ss");
                     else
                         if (FrontPrintFormat == "DMYH")
-                        dateFrontPrint = Convert.ToDateTime(date.Value).ToString("dd.MM.yyyy HH:mm:ss");
+                        dateFrontPrint = date.Value.ToString("dd.MM.yyyy HH:mm:ss");
 
                 }
             }
