@@ -170,14 +170,14 @@ namespace Zenrotix.Machine
 		public void Import(string filename, int numterm)
 		{
 			// do MiniLab TermField.txt import
-			System.IO.StreamReader ms = System.IO.File.OpenText(filename);
+			System.IO.StreamReader reader = System.IO.File.OpenText(filename);
 			string     line;
-			string     stream="";
-			while ((line = ms.ReadLine()) != null)
-				stream += line+'\n'; 
-			ms.Close();
+			string     text="";
+			while ((line = reader.ReadLine()) != null)
+				text += line+'\n'; 
+			reader.Close();
 			// Split in Field
-			string[] Fields = stream.Split('\n');
+			string[] Fields = text.Split('\n');
 			// Create channel (exclude useless lines (2 first ones and 1 last)
 			for(int i=2; i<Fields.Length-1; i++)
 			{
