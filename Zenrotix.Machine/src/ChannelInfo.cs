@@ -137,9 +137,9 @@ namespace Zenrotix.Machine
 		public int SizeInPixels(int DPI)
 		{
 			if(_Width < _Height)
-				return (int)(((double)DPI/25.4)*_Width*(((float)Reduction)/100.0F));
+				return (int)(((double)DPI/25.4)*_Width*(Reduction/100.0F));
 			else
-				return (int)(((double)DPI/25.4)*_Height*(((float)Reduction)/100.0F));
+				return (int)(((double)DPI/25.4)*_Height*(Reduction/100.0F));
 		}
 		#endregion
 	}
@@ -170,14 +170,14 @@ namespace Zenrotix.Machine
 		public void Import(string filename, int numterm)
 		{
 			// do MiniLab TermField.txt import
-			System.IO.StreamReader ms = System.IO.File.OpenText(filename);
+			System.IO.StreamReader reader = System.IO.File.OpenText(filename);
 			string     line;
-			string     stream="";
-			while ((line = ms.ReadLine()) != null)
-				stream += line+'\n'; 
-			ms.Close();
+			string     text="";
+			while ((line = reader.ReadLine()) != null)
+				text += line+'\n'; 
+			reader.Close();
 			// Split in Field
-			string[] Fields = stream.Split('\n');
+			string[] Fields = text.Split('\n');
 			// Create channel (exclude useless lines (2 first ones and 1 last)
 			for(int i=2; i<Fields.Length-1; i++)
 			{
