@@ -215,7 +215,7 @@ namespace Zenrotix.Tools
       switch (m_protocol)
       {
         case Proto.FTP:
-          string httpMotehod = ftpToHttpWebAction(sMethod);
+          string httpAction = ftpToHttpWebAction(sMethod);
           string serverimagedir = null;
           if (!string.IsNullOrEmpty(m_serverdir))
             serverimagedir = m_serverdir.Replace('\\', '/').Trim('/');
@@ -487,16 +487,16 @@ namespace Zenrotix.Tools
       {
         try
         {
-          long iFileDnSize = _upload(sFileLocal, sFileServer, bgw);
+          long iFileUpSize = _upload(sFileLocal, sFileServer, bgw);
           if (Protocol == Proto.FTP)
           {
             long iFileServerSize = FileSize(sFileServer);
-            if (iFileDnSize != iFileServerSize)
+            if (iFileUpSize != iFileServerSize)
             {
               throw new Exception(
                 string.Format(
                   "Upload: Local and server files have different sizes (file: {0}, local: {1}, server: {2})",
-                  sFileServer, iFileDnSize, iFileServerSize
+                  sFileServer, iFileUpSize, iFileServerSize
                 )
               );
             }
