@@ -351,10 +351,8 @@ namespace Zenrotix.Tools
 
         public static int VersionCompare(string sV1, string sV2)
         {
-            string v1str = sV1;
-            var v1 = v1str.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
-            string v2str = sV2;
-            var v2 = v2str.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
+            var v1 = sV1.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
+            var v2 = sV2.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
             int n = Math.Min(v1.Length, v2.Length);
             if (n <= 0)
                 throw new Exception("VersionCompare: Malformed version string: " + sV1 + " <> " + sV2);
@@ -380,10 +378,8 @@ namespace Zenrotix.Tools
 
         public static int VersionAndModuleCompare(string sV1, string sV2)
         {
-            string v1str = sV1;
-            var v1ms = v1str.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
-            string v2str = sV2;
-            var v2ms = v2str.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
+            var v1ms = sV1.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
+            var v2ms = sV2.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
             int r = VersionCompare(v1ms[0], v2ms[0]);
             if (r != 0)
                 return r;
