@@ -274,12 +274,10 @@ namespace Zenrotix.Tools
 				return (Icon)obj;
 			}
 			
-			Icon icon;
-			var i = new IconConverter();
-			if (i.CanConvertFrom(obj.GetType()))
+			var converter = new IconConverter();
+			if (converter.CanConvertFrom(obj.GetType()))
 			{
-				icon = (Icon)i.ConvertFrom(obj);
-				return icon;
+				return (Icon)converter.ConvertFrom(obj);
 			}
 			
 			return null;
