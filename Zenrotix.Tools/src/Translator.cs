@@ -374,7 +374,7 @@ namespace Zenrotix.Tools
 							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + CST_TEXT);
 							if (sTraduction != null)
 							{
-								SetPropertyValue(componentObj, "Text", sTraduction);
+								SetPropertyValue(componentObj, CST_TEXT, sTraduction);
 							}
 							break;
 						}
@@ -384,12 +384,12 @@ namespace Zenrotix.Tools
 							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + CST_TEXT);
 							if (sTraduction != null)
 							{
-								SetPropertyValue(componentObj, "Text", sTraduction);
+								SetPropertyValue(componentObj, CST_TEXT, sTraduction);
 							}
 							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + CST_TOOLTIP_TEXT);
 							if (sTraduction != null)
 							{
-								SetPropertyValue(componentObj, "ToolTipText", sTraduction);
+								SetPropertyValue(componentObj, CST_TOOLTIP_TEXT, sTraduction);
 							}
 							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + CST_IMAGE);
 							if (sTraduction != null)
@@ -491,10 +491,10 @@ namespace Zenrotix.Tools
 							{
 								SetPropertyValue(componentObj, CST_IMAGE_OUT, img);
 							}
-							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + "ToolTipText");
+							sTraduction = GetTranslation(typeName + "." + fiFieldInfos[i].Name + "." + CST_TOOLTIP_TEXT);
 							if (sTraduction != null)
 							{
-								SetPropertyValue(componentObj, "ToolTipText", sTraduction);
+								SetPropertyValue(componentObj, CST_TOOLTIP_TEXT, sTraduction);
 							}
 							break;
 						}
