@@ -153,14 +153,14 @@ namespace Zenrotix.Tools
                 List<string> l_fileToDel = new List<string>();
                 if (File.Exists(pathFlag) && File.Exists(pathResPB))
                 {
-                    string[] fileN = System.IO.Directory.GetFiles(fullPathPackage);
-                    foreach (string sDir in fileN)
+                    string[] files = System.IO.Directory.GetFiles(fullPathPackage);
+                    foreach (string sFile in files)
                     {
-                        string sF = Path.GetFileName(sDir);
-                        System.IO.FileInfo fileInfo = new System.IO.FileInfo(sDir);
+                        string sF = Path.GetFileName(sFile);
+                        System.IO.FileInfo fileInfo = new System.IO.FileInfo(sFile);
                         if ((fileInfo.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden
                             && sF!=PACKAGE_EXTENTION)
-                            l_fileToDel.Add(Path.GetFileName(sDir));
+                            l_fileToDel.Add(Path.GetFileName(sFile));
                     }
 
                     return l_fileToDel;
