@@ -159,7 +159,7 @@ namespace Zenrotix.Tools
                         string sF = Path.GetFileName(sFile);
                         System.IO.FileInfo fileInfo = new System.IO.FileInfo(sFile);
                         if ((fileInfo.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden
-                            && sF!=PACKAGE_EXTENTION)
+                            && sF!=DESCRIPTOR)
                             l_fileToDel.Add(Path.GetFileName(sFile));
                     }
 
