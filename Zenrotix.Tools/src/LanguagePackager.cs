@@ -55,9 +55,9 @@ namespace Zenrotix.Tools
                         using (FileStream inputFile = new FileStream(fullpath, FileMode.Open, FileAccess.Read, FileShare.Read))
                         {
                             byte[] buffer = new byte[2048];
-                            int content = -1;
-                            while ((content = inputFile.Read(buffer, 0, buffer.Length)) > 0)
-                                zipFile.Write(buffer, 0, content);
+                            int bytesRead = -1;
+                            while ((bytesRead = inputFile.Read(buffer, 0, buffer.Length)) > 0)
+                                zipFile.Write(buffer, 0, bytesRead);
                             inputFile.Close();
                             inputFile.Dispose();
                         }
@@ -102,9 +102,9 @@ namespace Zenrotix.Tools
                             using (FileStream outputFile = new FileStream(fullpath, FileMode.Create, FileAccess.Write, FileShare.Write))
                             {
                                 byte[] buffer = new byte[2048];
-                                int content = -1;
-                                while ((content = zipFile.Read(buffer, 0, buffer.Length)) > 0)
-                                    outputFile.Write(buffer, 0, content);
+                                int bytesRead = -1;
+                                while ((bytesRead = zipFile.Read(buffer, 0, buffer.Length)) > 0)
+                                    outputFile.Write(buffer, 0, bytesRead);
                                 outputFile.Close();
                                 outputFile.Dispose();
                             }
