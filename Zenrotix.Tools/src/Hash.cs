@@ -46,13 +46,11 @@ namespace Zenrotix.Tools
 		/// </summary>
 		public static string GenererMD5(byte[] data)
 		{
-			UnicodeEncoding UE = new UnicodeEncoding();
 			byte[] HashValue;
-			byte[] MessageBytes = data;
 
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			String strHex = "";
-			HashValue = md5Hasher.ComputeHash(MessageBytes);
+			HashValue = md5Hasher.ComputeHash(data);
 
 			foreach(byte b in HashValue)
 			{
