@@ -55,9 +55,9 @@ namespace Zenrotix.Tools
                         using (FileStream inputFile = new FileStream(fullpath, FileMode.Open, FileAccess.Read, FileShare.Read))
                         {
                             byte[] buffer = new byte[2048];
-                            int content = -1;
-                            while ((content = inputFile.Read(buffer, 0, buffer.Length)) > 0)
-                                zipFile.Write(buffer, 0, content);
+                            int bytesRead = -1;
+                            while ((bytesRead = inputFile.Read(buffer, 0, buffer.Length)) > 0)
+                                zipFile.Write(buffer, 0, bytesRead);
                             inputFile.Close();
                             inputFile.Dispose();
                         }
@@ -102,9 +102,9 @@ namespace Zenrotix.Tools
                             using (FileStream outputFile = new FileStream(fullpath, FileMode.Create, FileAccess.Write, FileShare.Write))
                             {
                                 byte[] buffer = new byte[2048];
-                                int content = -1;
-                                while ((content = zipFile.Read(buffer, 0, buffer.Length)) > 0)
-                                    outputFile.Write(buffer, 0, content);
+                                int bytesRead = -1;
+                                while ((bytesRead = zipFile.Read(buffer, 0, buffer.Length)) > 0)
+                                    outputFile.Write(buffer, 0, bytesRead);
                                 outputFile.Close();
                                 outputFile.Dispose();
                             }
@@ -153,14 +153,14 @@ namespace Zenrotix.Tools
                 List<string> l_fileToDel = new List<string>();
                 if (File.Exists(pathFlag) && File.Exists(pathResPB))
                 {
-                    string[] fileN = System.IO.Directory.GetFiles(fullPathPackage);
-                    foreach (string sDir in fileN)
+                    string[] files = System.IO.Directory.GetFiles(fullPathPackage);
+                    foreach (string sFile in files)
                     {
-                        string sF = Path.GetFileName(sDir);
-                        System.IO.FileInfo fileInfo = new System.IO.FileInfo(sDir);
+                        string sF = Path.GetFileName(sFile);
+                        System.IO.FileInfo fileInfo = new System.IO.FileInfo(sFile);
                         if ((fileInfo.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden
-                            && sF!=PACKAGE_EXTENTION)
-                            l_fileToDel.Add(Path.GetFileName(sDir));
+                            && sF!=DESCRIPTOR)
+                            l_fileToDel.Add(Path.GetFileName(sFile));
                     }
 
                     return l_fileToDel;
