@@ -1,5 +1,5 @@
 // Stand-in des types d'interop COM IMAPI2 (gravure CD/DVD de Windows) et de WinShell.SHCreateStreamOnFile,
-// seulement les membres qu'appelle CDburner (Zenrotix.Tools/src/CDburner/cdburner.cs), compile dans
+// seulement les membres qu'appelle CDburner (Zenrotix.Tools/src/CDburner/CDburner.cs), compile dans
 // Zenrotix.Tools. COM n'existe pas sous Mono : aucun objet IMAPI2 ne peut etre cree. Les constructeurs
 // levent COMException (classe non enregistree), comme sur un Windows sans IMAPI2, et CDburner le signale
 // par eCDburner ; ces types servent a compiler CDburner.
