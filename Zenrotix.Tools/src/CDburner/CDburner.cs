@@ -1409,7 +1409,7 @@ namespace Zenrotix.Tools.CDburner
             {
                 IFsiDirectoryItem rootItem;
                 long burnVersion;
-                long freeMediaBlocks;
+                long freeMediaSize;
 
                 fileSystemImage = new MsftFileSystemImageClass();
                 fileSystemImage.ChooseImageDefaults(drive.Imapi2object);
@@ -1441,10 +1441,10 @@ namespace Zenrotix.Tools.CDburner
                     rootItem = fileSystemImage.Root;
 
 
-                    // Despite the name this holds bytes, not blocks: m_mediaFreeSize is already
+                    // This holds bytes, not blocks: m_mediaFreeSize is already
                     // 2048 times the free block count, and MediaFile compares it with file sizes
                     // in bytes. Its value depends on a detectMedia() call made before the burn.
-                    freeMediaBlocks = m_mediaFreeSize;
+                    freeMediaSize = m_mediaFreeSize;
 
                     // Each image attempt gets a new, strictly increasing version. Items added now
                     // are tagged with it, so MediaToBurnCancelLast can untag exactly this attempt
@@ -1464,7 +1464,7 @@ namespace Zenrotix.Tools.CDburner
                         // On the first item that does not fit, the loop stops instead of trying
                         // smaller items further down the list. This keeps list order across discs,
                         // and the rest goes to the next disc.
-                        if (media.AddToFileSystem(rootItem, ref freeMediaBlocks, burnVersion) == false)
+                        if (media.AddToFileSystem(rootItem, ref freeMediaSize, burnVersion) == false)
                         {
                             break;
                         }
@@ -1473,7 +1473,7 @@ namespace Zenrotix.Tools.CDburner
                     // Bytes this attempt reserved: free space at the start minus what is left
                     // after adding items. burn() adds it to the burnt total only after Write
                     // succeeds, so a failed or cancelled write leaves the totals unchanged.
-                    m_lastBurnBusySize = m_mediaFreeSize - freeMediaBlocks;
+                    m_lastBurnBusySize = m_mediaFreeSize - freeMediaSize;
                 }
                 finally
                 {
