@@ -1515,8 +1515,7 @@ namespace Zenrotix.Tools.CDburner
 
             ProgressData data = new ProgressData(ProgressData.TaskType.ImageCreation, currentFile, percent);
 
-            BurnRet burnRet;
-            if ((burnRet=m_progressCb.SignalProgress(this, data)) != BurnRet.Ok)
+            if (m_progressCb.SignalProgress(this, data) != BurnRet.Ok)
             {
                 // Throwing from the event handler aborts CreateResultImage or ImportFileSystem.
                 // The caller then wraps the error as "Image creation error".
@@ -1533,8 +1532,7 @@ namespace Zenrotix.Tools.CDburner
 
             ProgressData data = new ProgressData(ProgressData.TaskType.ImageBurn, obj.CurrentAction, obj.ElapsedTime, obj.RemainingTime, obj.TotalTime);
 
-            BurnRet burnRet;
-            if ((burnRet = m_progressCb.SignalProgress(this, data)) != BurnRet.Ok)
+            if (m_progressCb.SignalProgress(this, data) != BurnRet.Ok)
             {
                 IDiscFormat2Data pDisc = (IDiscFormat2Data)sender;
                 // A non-Ok answer cancels the write. Write then ends with an error, and burn()
