@@ -1528,9 +1528,9 @@ namespace Zenrotix.Tools.CDburner
         ////////////////////////////////////////////////////////////////
         private void discFormatData_Update([In, MarshalAs(UnmanagedType.IDispatch)] object sender, [In, MarshalAs(UnmanagedType.IDispatch)] object progress)
         {
-            IDiscFormat2DataEventArgs obj = (IDiscFormat2DataEventArgs)progress;
+            IDiscFormat2DataEventArgs eventArgs = (IDiscFormat2DataEventArgs)progress;
 
-            ProgressData data = new ProgressData(ProgressData.TaskType.ImageBurn, obj.CurrentAction, obj.ElapsedTime, obj.RemainingTime, obj.TotalTime);
+            ProgressData data = new ProgressData(ProgressData.TaskType.ImageBurn, eventArgs.CurrentAction, eventArgs.ElapsedTime, eventArgs.RemainingTime, eventArgs.TotalTime);
 
             if (m_progressCb.SignalProgress(this, data) != BurnRet.Ok)
             {
