@@ -47,32 +47,32 @@ namespace Zenrotix.Tools
             int ndx = -1;
             // Start of the current run of supported characters not yet copied, or -1 when there is
             // none.
-            int notValidNdx = -1;
+            int validStartNdx = -1;
             foreach (Char charOrder in order)
             {
                 ++ndx;
                 if (validChars.IndexOf(charOrder) >= 0)
                 {
-                    if (notValidNdx < 0) 
-                        notValidNdx = ndx;
+                    if (validStartNdx < 0) 
+                        validStartNdx = ndx;
                     continue;
                 }
                 if (intBarCode == null)
                     intBarCode = "";
                 // Flushes the pending run of supported characters before writing the placeholder.
-                if (notValidNdx >= 0 && ndx > notValidNdx)
-                    intBarCode += order.Substring(notValidNdx, ndx - notValidNdx);
+                if (validStartNdx >= 0 && ndx > validStartNdx)
+                    intBarCode += order.Substring(validStartNdx, ndx - validStartNdx);
                 if (intBarCode.Length != ndx)
                     throw new Exception("orderToIntBarCode: internal pb");
                 intBarCode += validChars[0];
-                notValidNdx = -1;
+                validStartNdx = -1;
             }
             if (intBarCode == null)
                 return order;
             // Makes ndx the order length so the final pending run is copied up to the end.
             ndx += 1;
-            if (notValidNdx > 00 && ndx > notValidNdx)
-                intBarCode += order.Substring(notValidNdx, ndx - notValidNdx);
+            if (validStartNdx > 00 && ndx > validStartNdx)
+                intBarCode += order.Substring(validStartNdx, ndx - validStartNdx);
             return intBarCode;
         }
         public static TYPE typeToIntBarCode(BarCodeForOrderType type)
