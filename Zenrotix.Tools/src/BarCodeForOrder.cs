@@ -71,7 +71,7 @@ namespace Zenrotix.Tools
                 return order;
             // Makes ndx the order length so the final pending run is copied up to the end.
             ndx += 1;
-            if (validStartNdx > 00 && ndx > validStartNdx)
+            if (validStartNdx > 0 && ndx > validStartNdx)
                 intBarCode += order.Substring(validStartNdx, ndx - validStartNdx);
             return intBarCode;
         }
