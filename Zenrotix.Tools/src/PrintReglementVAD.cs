@@ -130,7 +130,7 @@ namespace Zenrotix.Tools
             e.Graphics.DrawString(string.Format(_LibDateCommande, _DateCommande.ToShortDateString()), os12, sb, gauche, vDepart);
             vDepart += (int)(1.5 * hauteurLigne);
             e.Graphics.DrawString(string.Format(_LibNomClient, _NomClient), os12, sb, gauche, vDepart);
-            vDepart += (int)(3 * hauteurLigne);
+            vDepart += 3 * hauteurLigne;
             e.Graphics.DrawString(string.Format(_LibMontantCommande, _MontantCommande.ToString("C")), os12, sb, gauche, vDepart);
             vDepart += (int)(1.5 * hauteurLigne);
             e.Graphics.DrawString(string.Format(_LibTypeCarte, _TypeCarte), os12, sb, gauche, vDepart);
@@ -140,7 +140,7 @@ namespace Zenrotix.Tools
             e.Graphics.DrawString(string.Format(_LibFinValiditeCarte, _FinValiditeCarte), os12, sb, gauche, vDepart);
             vDepart += (int)(1.5 * hauteurLigne);
             e.Graphics.DrawString(string.Format(_LibCryptogrammeCarte, _CryptogrammeCarte), os12, sb, gauche, vDepart);
-            vDepart += (int)(3 * hauteurLigne);
+            vDepart += 3 * hauteurLigne;
             RectangleF zoneInformation = new RectangleF(gauche, vDepart, e.MarginBounds.Width, e.MarginBounds.Bottom - vDepart);
             e.Graphics.DrawString(_LibInformationDestructionDocument, osbu14, sb, zoneInformation, c);
 
