@@ -294,24 +294,24 @@ namespace Zenrotix.BelsaDex.Service {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEvent2, PropertyChangedEvent3) != true));
+                while ((object.ReferenceEquals(current, expected) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEvent2, PropertyChangedEvent3) != true));
+                while ((object.ReferenceEquals(current, expected) != true));
             }
         }
         
