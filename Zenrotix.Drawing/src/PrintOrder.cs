@@ -12,9 +12,9 @@ namespace Zenrotix.Drawing
 		private string _OrderPath;
 		private string _NomLaboratoire = "";
 		/// <summary>
-		/// Starts at enum value 3, not the type's default of 0.
+		/// Starts at Undef, not the type's default of 0.
 		/// </summary>
-		private BelsaDex.Service.Tarif.TypeTarif _TypeTarif = (BelsaDex.Service.Tarif.TypeTarif)3;
+		private BelsaDex.Service.Tarif.TypeTarif _TypeTarif = BelsaDex.Service.Tarif.TypeTarif.Undef;
 
 		public PrintOrder()
 		{
