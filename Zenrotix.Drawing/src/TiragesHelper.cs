@@ -185,7 +185,6 @@ namespace Zenrotix.Drawing
                 tir.NomTechnique = Zenrotix.Tools.Util.NomFormatTirageTechnique(printType, 0, tir.ImprimanteBorneLib, tir.Prefixe, tir.Largeur, tir.Longueur,
                     0, 0, null, unitInPacks, prices.ToArray(), quantMins.ToArray(), quantMaxs.ToArray(), tradPack);
             }
-            return;
         }
 
 
