@@ -315,7 +315,7 @@ namespace Zenrotix.Drawing
             // paper. The frame itself never shrinks. For example, W=7 and H=5 give a ratio of 1.4,
             // which is below 1.5, so the height becomes 1500*5/7 = 1071. W=6 and H=4 keep 1500 x
             // 1000.
-            if ((float)((float)wBytes / (float)hBytes) > (float)W / H)
+            if ((float)wBytes / (float)hBytes > (float)W / H)
             {
                 hBytes = (int)((double)wBytes * (double)H / W);
             }
@@ -326,7 +326,7 @@ namespace Zenrotix.Drawing
 
             // Positions are computed from this fixed frame rather than from the enlarged canvas.
             // Extra canvas space stays blank at the right or bottom.
-            Rectangle rCadre = new Rectangle(0, 0, (int)WIDTH, (int)HEIGHT);
+            Rectangle rCadre = new Rectangle(0, 0, WIDTH, HEIGHT);
 
             if (_ImgPage != null) _ImgPage.Dispose();
             _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
@@ -724,7 +724,7 @@ namespace Zenrotix.Drawing
                     hBytes = (int)(W * ResolutionDpi / 25.4); 
                 }
 
-                Rectangle rCadre = new Rectangle(0, 0, (int)wBytes, (int)hBytes);
+                Rectangle rCadre = new Rectangle(0, 0, wBytes, hBytes);
 
                 if (_ImgPage != null) _ImgPage.Dispose();
                 _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
