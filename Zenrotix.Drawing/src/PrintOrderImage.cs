@@ -420,11 +420,11 @@ namespace Zenrotix.Drawing
             SortedList<int, int> order = new SortedList<int, int>();
             foreach (LigneDeCommande l in _ListeLignesCmd)
             {
-                int cmId = l.TirageId;
+                int tirId = l.TirageId;
 
-                if (order.ContainsKey(cmId))
+                if (order.ContainsKey(tirId))
                 {
-                    order[cmId] = order[cmId] + l.Quantite;
+                    order[tirId] = order[tirId] + l.Quantite;
                 }
                 else
                 {
@@ -432,7 +432,7 @@ namespace Zenrotix.Drawing
                 }
             }
 
-            foreach (int cmdid in order.Keys)
+            foreach (int tirId in order.Keys)
             {
                 // Splits the lines of one print size by unit price. The first pass sums every line
                 // at the first price seen and records the index (fixI) of the first line with a
@@ -455,7 +455,7 @@ namespace Zenrotix.Drawing
                     foreach (LigneDeCommande l in _ListeLignesCmd)
                     {
                         li++;
-                        if (l.TirageId == cmdid)
+                        if (l.TirageId == tirId)
                         {
                             prix = l.UnitePrix;
 
@@ -513,7 +513,7 @@ namespace Zenrotix.Drawing
                     // final total prints points instead whenever any points exist.
                     montantTotal += Convert.ToDecimal(copyP * lqte);
 
-                    Tirage prt = GetTirage(cmdid);
+                    Tirage prt = GetTirage(tirId);
 
                     // The size is always shown with the smaller side first, so a 15x10 print reads
                     // "10x15 cm".
