@@ -345,13 +345,12 @@ namespace Zenrotix.Drawing
             using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
             using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
-            System.Drawing.Font fHeightbig = fHeight;
 
             using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
             using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
             f.Alignment = System.Drawing.StringAlignment.Far;
 
-            gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeightbig, crBrush, 850f, (float)first);
+            gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeight, crBrush, 850f, (float)first);
 
             int count = 0;
 
@@ -775,7 +774,6 @@ namespace Zenrotix.Drawing
                 using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
                 using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
-                System.Drawing.Font fHeightbig = fHeight;
 
                 using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
                 using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
