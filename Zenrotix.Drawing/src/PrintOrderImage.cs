@@ -652,14 +652,14 @@ namespace Zenrotix.Drawing
                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
-                ImageCodecInfo jgpEncoder = GetEncoderInfo(@"image/jpeg");
+                ImageCodecInfo jpgEncoder = GetEncoderInfo(@"image/jpeg");
 
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, TAUX_COMPRESSION);
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
-                _ImgPage.Save(location, jgpEncoder, myEncoderParameters);
+                _ImgPage.Save(location, jpgEncoder, myEncoderParameters);
             }
             catch
             {
@@ -901,14 +901,14 @@ namespace Zenrotix.Drawing
                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
-                ImageCodecInfo jgpEncoder = GetEncoderInfo(@"image/jpeg");
+                ImageCodecInfo jpgEncoder = GetEncoderInfo(@"image/jpeg");
 
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, TAUX_COMPRESSION);
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
-                _ImgPage.Save(location, jgpEncoder, myEncoderParameters);
+                _ImgPage.Save(location, jpgEncoder, myEncoderParameters);
             }
             catch
             {
