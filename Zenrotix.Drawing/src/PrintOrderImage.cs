@@ -781,8 +781,8 @@ namespace Zenrotix.Drawing
 
                 // The text column is 85 mm (1003 pixels) wide and centred, and it starts 10 mm
                 // (118 pixels) below the top of the smaller frame.
-                int headLeft = (int)(85 * ResolutionDpi / 25.4);
-                int DestinationLeftMargin = (wBytes - headLeft) / 2;
+                int headWidth = (int)(85 * ResolutionDpi / 25.4);
+                int DestinationLeftMargin = (wBytes - headWidth) / 2;
                 int DestinationTopMargin = outerBoderMarginTop + (int)(10 * ResolutionDpi / 25.4);
                 posY = DestinationTopMargin;
                 gr.DrawString(_Translate.GetTranslationDflt("PrintOrderImagePost.destination", "[Destination]")
