@@ -308,20 +308,20 @@ namespace Zenrotix.Drawing
             // Forces landscape, so that W is at least H.
             if (W < H) { tmpI = W; W = H; H = tmpI; }
 
-            int wBytes = WIDTH;
-            int hBytes = HEIGHT;
+            int wPixels = WIDTH;
+            int hPixels = HEIGHT;
 
             // Grows one side of the 1500 x 1000 canvas so that it matches the W:H ratio of the
             // paper. The frame itself never shrinks. For example, W=7 and H=5 give a ratio of 1.4,
             // which is below 1.5, so the height becomes 1500*5/7 = 1071. W=6 and H=4 keep 1500 x
             // 1000.
-            if ((float)wBytes / (float)hBytes > (float)W / H)
+            if ((float)wPixels / (float)hPixels > (float)W / H)
             {
-                hBytes = (int)((double)wBytes * (double)H / W);
+                hPixels = (int)((double)wPixels * (double)H / W);
             }
             else
             {
-                wBytes = (int)((double)hBytes * (double)W / H);
+                wPixels = (int)((double)hPixels * (double)W / H);
             }
 
             // Positions are computed from this fixed frame rather than from the enlarged canvas.
@@ -329,13 +329,13 @@ namespace Zenrotix.Drawing
             Rectangle rCadre = new Rectangle(0, 0, WIDTH, HEIGHT);
 
             if (_ImgPage != null) _ImgPage.Dispose();
-            _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
+            _ImgPage = new System.Drawing.Bitmap(wPixels, hPixels);
 
             using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
             using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
-            gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
+            gr.FillRectangle(brFond, 0, 0, wPixels, hPixels);
 
             int posY = rCadre.Top + 80;
             int rMargin = rCadre.Left + 80;
@@ -713,26 +713,26 @@ namespace Zenrotix.Drawing
 
                 // Converts millimetres to pixels at 300 dpi. For example, 305 mm gives
                 // (int)(305*300/25.4) = 3602 and 457 mm gives 5397.
-                int wBytes = (int)(W * ResolutionDpi / 25.4);
-                int hBytes = (int)(H * ResolutionDpi / 25.4);
+                int wPixels = (int)(W * ResolutionDpi / 25.4);
+                int hPixels = (int)(H * ResolutionDpi / 25.4);
                 // Makes the bitmap landscape. With W=305 and H=457 the result is 5397 x 3602. The
                 // new height is always recomputed from W.
-                if (wBytes < hBytes)
+                if (wPixels < hPixels)
                 {
-                    wBytes = hBytes;
-                    hBytes = (int)(W * ResolutionDpi / 25.4); 
+                    wPixels = hPixels;
+                    hPixels = (int)(W * ResolutionDpi / 25.4); 
                 }
 
-                Rectangle rCadre = new Rectangle(0, 0, wBytes, hBytes);
+                Rectangle rCadre = new Rectangle(0, 0, wPixels, hPixels);
 
                 if (_ImgPage != null) _ImgPage.Dispose();
-                _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
+                _ImgPage = new System.Drawing.Bitmap(wPixels, hPixels);
 
                 using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
                 using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
-                gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
+                gr.FillRectangle(brFond, 0, 0, wPixels, hPixels);
 
                 // The borders are 100 x 69 mm and 104 x 73 mm, which is 1181 x 814 and 1228 x 862
                 // pixels, both centred on the page.
@@ -741,10 +741,10 @@ namespace Zenrotix.Drawing
                 int innerBoderSizeWidth = (int)(104 * ResolutionDpi / 25.4);
                 int innerBoderSizeHeight = (int)(73 * ResolutionDpi / 25.4);
 
-                int outerBoderMarginLeft = (wBytes - outerBoderSizeWidth) / 2;
-                int outerBoderMarginTop = (hBytes - outerBoderSizeHeight) / 2;
-                int innerBoderMarginLeft = (wBytes - innerBoderSizeWidth) / 2;
-                int innerBoderMarginTop = (hBytes - innerBoderSizeHeight) / 2;
+                int outerBoderMarginLeft = (wPixels - outerBoderSizeWidth) / 2;
+                int outerBoderMarginTop = (hPixels - outerBoderSizeHeight) / 2;
+                int innerBoderMarginLeft = (wPixels - innerBoderSizeWidth) / 2;
+                int innerBoderMarginTop = (hPixels - innerBoderSizeHeight) / 2;
                 // The border line is 1 mm, which is (int)(300/25.4) = 11 pixels.
                 int borderSize = (int)(1 * ResolutionDpi / 25.4);
 
@@ -782,7 +782,7 @@ namespace Zenrotix.Drawing
                 // The text column is 85 mm (1003 pixels) wide and centred, and it starts 10 mm
                 // (118 pixels) below the top of the smaller frame.
                 int headWidth = (int)(85 * ResolutionDpi / 25.4);
-                int DestinationLeftMargin = (wBytes - headWidth) / 2;
+                int DestinationLeftMargin = (wPixels - headWidth) / 2;
                 int DestinationTopMargin = outerBoderMarginTop + (int)(10 * ResolutionDpi / 25.4);
                 posY = DestinationTopMargin;
                 gr.DrawString(_Translate.GetTranslationDflt("PrintOrderImagePost.destination", "[Destination]")
