@@ -308,34 +308,34 @@ namespace Zenrotix.Drawing
             // Forces landscape, so that W is at least H.
             if (W < H) { tmpI = W; W = H; H = tmpI; }
 
-            int wBytes = WIDTH;
-            int hBytes = HEIGHT;
+            int wPixels = WIDTH;
+            int hPixels = HEIGHT;
 
             // Grows one side of the 1500 x 1000 canvas so that it matches the W:H ratio of the
             // paper. The frame itself never shrinks. For example, W=7 and H=5 give a ratio of 1.4,
             // which is below 1.5, so the height becomes 1500*5/7 = 1071. W=6 and H=4 keep 1500 x
             // 1000.
-            if ((float)((float)wBytes / (float)hBytes) > (float)W / H)
+            if ((float)wPixels / (float)hPixels > (float)W / H)
             {
-                hBytes = (int)((double)wBytes * (double)H / W);
+                hPixels = (int)((double)wPixels * (double)H / W);
             }
             else
             {
-                wBytes = (int)((double)hBytes * (double)W / H);
+                wPixels = (int)((double)hPixels * (double)W / H);
             }
 
             // Positions are computed from this fixed frame rather than from the enlarged canvas.
             // Extra canvas space stays blank at the right or bottom.
-            Rectangle rCadre = new Rectangle(0, 0, (int)WIDTH, (int)HEIGHT);
+            Rectangle rCadre = new Rectangle(0, 0, WIDTH, HEIGHT);
 
             if (_ImgPage != null) _ImgPage.Dispose();
-            _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
+            _ImgPage = new System.Drawing.Bitmap(wPixels, hPixels);
 
             using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
             using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
-            gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
+            gr.FillRectangle(brFond, 0, 0, wPixels, hPixels);
 
             int posY = rCadre.Top + 80;
             int rMargin = rCadre.Left + 80;
@@ -345,13 +345,12 @@ namespace Zenrotix.Drawing
             using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
             using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
-            System.Drawing.Font fHeightbig = fHeight;
 
             using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 24);//ゴシック
             using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
             f.Alignment = System.Drawing.StringAlignment.Far;
 
-            gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeightbig, crBrush, 850f, (float)first);
+            gr.DrawString(String.Format(@"{0:D}", _Commande.DatePassage), fHeight, crBrush, 850f, (float)first);
 
             int count = 0;
 
@@ -420,11 +419,11 @@ namespace Zenrotix.Drawing
             SortedList<int, int> order = new SortedList<int, int>();
             foreach (LigneDeCommande l in _ListeLignesCmd)
             {
-                int cmId = l.TirageId;
+                int tirId = l.TirageId;
 
-                if (order.ContainsKey(cmId))
+                if (order.ContainsKey(tirId))
                 {
-                    order[cmId] = order[cmId] + l.Quantite;
+                    order[tirId] = order[tirId] + l.Quantite;
                 }
                 else
                 {
@@ -432,7 +431,7 @@ namespace Zenrotix.Drawing
                 }
             }
 
-            foreach (int cmdid in order.Keys)
+            foreach (int tirId in order.Keys)
             {
                 // Splits the lines of one print size by unit price. The first pass sums every line
                 // at the first price seen and records the index (fixI) of the first line with a
@@ -455,7 +454,7 @@ namespace Zenrotix.Drawing
                     foreach (LigneDeCommande l in _ListeLignesCmd)
                     {
                         li++;
-                        if (l.TirageId == cmdid)
+                        if (l.TirageId == tirId)
                         {
                             prix = l.UnitePrix;
 
@@ -513,7 +512,7 @@ namespace Zenrotix.Drawing
                     // final total prints points instead whenever any points exist.
                     montantTotal += Convert.ToDecimal(copyP * lqte);
 
-                    Tirage prt = GetTirage(cmdid);
+                    Tirage prt = GetTirage(tirId);
 
                     // The size is always shown with the smaller side first, so a 15x10 print reads
                     // "10x15 cm".
@@ -653,14 +652,14 @@ namespace Zenrotix.Drawing
                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
-                ImageCodecInfo jgpEncoder = GetEncoderInfo(@"image/jpeg");
+                ImageCodecInfo jpgEncoder = GetEncoderInfo(@"image/jpeg");
 
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, TAUX_COMPRESSION);
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
-                _ImgPage.Save(location, jgpEncoder, myEncoderParameters);
+                _ImgPage.Save(location, jpgEncoder, myEncoderParameters);
             }
             catch
             {
@@ -714,26 +713,26 @@ namespace Zenrotix.Drawing
 
                 // Converts millimetres to pixels at 300 dpi. For example, 305 mm gives
                 // (int)(305*300/25.4) = 3602 and 457 mm gives 5397.
-                int wBytes = (int)(W * ResolutionDpi / 25.4);
-                int hBytes = (int)(H * ResolutionDpi / 25.4);
+                int wPixels = (int)(W * ResolutionDpi / 25.4);
+                int hPixels = (int)(H * ResolutionDpi / 25.4);
                 // Makes the bitmap landscape. With W=305 and H=457 the result is 5397 x 3602. The
                 // new height is always recomputed from W.
-                if (wBytes < hBytes)
+                if (wPixels < hPixels)
                 {
-                    wBytes = hBytes;
-                    hBytes = (int)(W * ResolutionDpi / 25.4); 
+                    wPixels = hPixels;
+                    hPixels = (int)(W * ResolutionDpi / 25.4); 
                 }
 
-                Rectangle rCadre = new Rectangle(0, 0, (int)wBytes, (int)hBytes);
+                Rectangle rCadre = new Rectangle(0, 0, wPixels, hPixels);
 
                 if (_ImgPage != null) _ImgPage.Dispose();
-                _ImgPage = new System.Drawing.Bitmap(wBytes, hBytes);
+                _ImgPage = new System.Drawing.Bitmap(wPixels, hPixels);
 
                 using System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(_ImgPage);
 
                 using System.Drawing.Brush brFond = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 
-                gr.FillRectangle(brFond, 0, 0, wBytes, hBytes);
+                gr.FillRectangle(brFond, 0, 0, wPixels, hPixels);
 
                 // The borders are 100 x 69 mm and 104 x 73 mm, which is 1181 x 814 and 1228 x 862
                 // pixels, both centred on the page.
@@ -742,10 +741,10 @@ namespace Zenrotix.Drawing
                 int innerBoderSizeWidth = (int)(104 * ResolutionDpi / 25.4);
                 int innerBoderSizeHeight = (int)(73 * ResolutionDpi / 25.4);
 
-                int outerBoderMarginLeft = (wBytes - outerBoderSizeWidth) / 2;
-                int outerBoderMarginTop = (hBytes - outerBoderSizeHeight) / 2;
-                int innerBoderMarginLeft = (wBytes - innerBoderSizeWidth) / 2;
-                int innerBoderMarginTop = (hBytes - innerBoderSizeHeight) / 2;
+                int outerBoderMarginLeft = (wPixels - outerBoderSizeWidth) / 2;
+                int outerBoderMarginTop = (hPixels - outerBoderSizeHeight) / 2;
+                int innerBoderMarginLeft = (wPixels - innerBoderSizeWidth) / 2;
+                int innerBoderMarginTop = (hPixels - innerBoderSizeHeight) / 2;
                 // The border line is 1 mm, which is (int)(300/25.4) = 11 pixels.
                 int borderSize = (int)(1 * ResolutionDpi / 25.4);
 
@@ -775,7 +774,6 @@ namespace Zenrotix.Drawing
                 using SolidBrush crBrushBlue = new SolidBrush(System.Drawing.Color.Blue);
 
                 using System.Drawing.Font fHeight = new System.Drawing.Font("Arial", 20);//ゴシック
-                System.Drawing.Font fHeightbig = fHeight;
 
                 using System.Drawing.Font fHeight1 = new System.Drawing.Font("Arial", 30);//ゴシック
                 using System.Drawing.StringFormat f = new System.Drawing.StringFormat();
@@ -783,8 +781,8 @@ namespace Zenrotix.Drawing
 
                 // The text column is 85 mm (1003 pixels) wide and centred, and it starts 10 mm
                 // (118 pixels) below the top of the smaller frame.
-                int headLeft = (int)(85 * ResolutionDpi / 25.4);
-                int DestinationLeftMargin = (wBytes - headLeft) / 2;
+                int headWidth = (int)(85 * ResolutionDpi / 25.4);
+                int DestinationLeftMargin = (wPixels - headWidth) / 2;
                 int DestinationTopMargin = outerBoderMarginTop + (int)(10 * ResolutionDpi / 25.4);
                 posY = DestinationTopMargin;
                 gr.DrawString(_Translate.GetTranslationDflt("PrintOrderImagePost.destination", "[Destination]")
@@ -903,14 +901,14 @@ namespace Zenrotix.Drawing
                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
-                ImageCodecInfo jgpEncoder = GetEncoderInfo(@"image/jpeg");
+                ImageCodecInfo jpgEncoder = GetEncoderInfo(@"image/jpeg");
 
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, TAUX_COMPRESSION);
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
-                _ImgPage.Save(location, jgpEncoder, myEncoderParameters);
+                _ImgPage.Save(location, jpgEncoder, myEncoderParameters);
             }
             catch
             {
